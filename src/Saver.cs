@@ -16,7 +16,7 @@ namespace ST.Stage.FrameworksAndDrivers
 	/// Managed wrapper over the native Saver. It holds the save-related services and forwards every
 	/// call to native code.
 	/// </summary>
-	public class Saver : Il2CppSystem.Object
+	public class Saver : Il2CppSystem.Object, ISaver
 	{
 		[CallerCount(0)]
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 846181, XrefRangeEnd = 846191, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]

@@ -8,8 +8,12 @@ using ST.Save.ABR;
 namespace ST.Stage.FrameworksAndDrivers.Repository
 {
     [Serializable]
-    public class SerializableStageStatus
+    public class SerializableStageStatus : Il2CppSystem.Object
     {
+        public SerializableStageStatus(IntPtr pointer) : base(pointer)
+        {
+        }
+
         public string stageId; // ステージID
         public bool isOpen; // 開放状態
         public bool isNew; // 新規開放フラグ

@@ -16,6 +16,12 @@ namespace ST.Stage.FrameworksAndDrivers.Repository
         public string stageId; // ステージID
         public bool isOpen; // 開放状態
 
+        public SerializedCheckPointStatus(string stageId, bool isOpen)
+        {
+            this.stageId = stageId;
+            this.isOpen = isOpen;
+        }
+
         // CheckPointStatusに変換
         public CheckPointStatus ToCheckPointStatus()
         {

@@ -1,3 +1,4 @@
+using System;
 using UnityEngine.InputSystem;
 using ST.UI.Components;
 using CriwareExtensions;
@@ -21,6 +22,10 @@ namespace ST.Stage.FrameworksAndDrivers.StageSelectWindowUI
         /// Button group to return to when leaving the checkpoint view.
         /// </summary>
         private ST.UI.Components.ButtonGroup _preButtonGroup;
+
+        public CheckPointSelectViewBackButton(IntPtr pointer) : base(pointer)
+        {
+        }
 
         public CheckPointSelectViewBackButton(InputActionAsset inputActionAsset, NavigationProhibit navigationProhibit, CheckPointSelectView checkPointSelectView, ButtonGroup preButtonGroup, SoundPlayer soundPlayer)
             : base(inputActionAsset, navigationProhibit)

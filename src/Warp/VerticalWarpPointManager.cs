@@ -25,14 +25,14 @@ namespace ST.Stage.FrameworksAndDrivers.Warp
             {
                 // A PlayerCore with a BoxCollider must be in the scene. The warp starts only once
                 // the overlap reaches _upOffset.
-                if (CommonTool.CalculateColliderIntercalation(_, FindObjectOfType<PLAYER.PlayerCore>().gameObject.GetComponent<BoxCollider>()) >= _upOffset)
+                if (CommonTool.CalculateColliderIntercalation(_upArea, FindObjectOfType<PLAYER.PlayerCore>().gameObject.GetComponent<BoxCollider>()) >= _upOffset)
                 {
                     StartCoroutine(_warpPlayerCore.WarpMove(GetComponent<BoxCollider>(), _downArea, GetComponent<BoxCollider>(), _upOffset, _upArea, _downOffset, _changeLighting, _upLighting, _downLighting, _lightingManager, _changeBGM, _upBGM, _downBGM, _backGroundMusicManager));
                 }
             });
             _downArea.OnTriggerStayAsObservable().Where(_ => _warpPlayerCore._isMove == false && _warpPlayerCore._isActiveWarp && StageManager.Instance._stageSettings.editMode == false).TakeUntilDestroy(this).Subscribe(_ =>
             {
-                if (CommonTool.CalculateColliderIntercalation(_, FindObjectOfType<PLAYER.PlayerCore>().gameObject.GetComponent<BoxCollider>()) >= _downOffset)
+                if (CommonTool.CalculateColliderIntercalation(_downArea, FindObjectOfType<PLAYER.PlayerCore>().gameObject.GetComponent<BoxCollider>()) >= _downOffset)
                 {
                     // Mirrors the upper case, with every up/down pair passed in swapped order.
                     StartCoroutine(_warpPlayerCore.WarpMove(GetComponent<BoxCollider>(), _upArea, GetComponent<BoxCollider>(), _downOffset, _downArea, _upOffset, _changeLighting, _downLighting, _upLighting, _lightingManager, _changeBGM, _downBGM, _upBGM, _backGroundMusicManager));

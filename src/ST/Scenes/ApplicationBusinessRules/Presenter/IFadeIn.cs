@@ -1,0 +1,11 @@
+namespace ST.Scenes.ApplicationBusinessRules.Presenter
+{
+    /// <summary>
+    /// Fade-in service a WarpPlayerCore holds for its warps. Managed code only stores and passes
+    /// it; it is never called nor handed to native code, so it is a plain interface with no
+    /// members.
+    /// </summary>
+    public interface IFadeIn
+    {
+    }
+}
