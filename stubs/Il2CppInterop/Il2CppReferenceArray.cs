@@ -31,8 +31,6 @@ namespace Il2CppInterop.Runtime.InteropTypes.Arrays
 
         private IntPtr* Slots => (IntPtr*)(Pointer + GameAssembly.HeaderSize + sizeof(long));
 
-        public int Length => (int)*(long*)(Pointer + GameAssembly.HeaderSize);
-
         public IntPtr PointerAt(int index) => Slots[index];
     }
 }

@@ -37,10 +37,6 @@ namespace Il2CppSystem.Collections.Generic
 
         private System.Collections.Generic.List<T> Items => ItemTable<System.Collections.Generic.List<T>>.Of(IL2CPP.Il2CppObjectBaseToPtrNotNull(this));
 
-        public int Count => Items.Count;
-
-        public T this[int index] => Items[index];
-
         public void Add(T item) => Items.Add(item);
 
         public IEnumerator<T> GetEnumerator() => Items.GetEnumerator();
@@ -69,8 +65,6 @@ namespace Il2CppSystem.Collections.Generic
             ItemTable<System.Collections.Generic.Dictionary<TKey, TValue>>.Of(IL2CPP.Il2CppObjectBaseToPtrNotNull(this));
 
         public int Count => Items.Count;
-
-        public TValue this[TKey key] => Items[key];
 
         /// <summary>Throws on a key that is already present.</summary>
         public void Add(TKey key, TValue value) => Items.Add(key, value);
