@@ -2,7 +2,6 @@
 // It hands out class, field and method handles, lays objects out in unmanaged memory, and runs the
 // native method bodies that the host part (the example, a test) sets. It holds no game logic.
 using System;
-using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.Runtime.InteropServices;
 using Il2CppInterop.Runtime;
@@ -63,11 +62,11 @@ public static unsafe class GameAssembly
     private static readonly Dictionary<(IntPtr, string), FieldInfo> FieldsByName = new();
     private static readonly Dictionary<IntPtr, FieldInfo> Fields = new();
     private static readonly Dictionary<(IntPtr, string), MethodInfo> MethodsByKey = new();
-    private static readonly ConcurrentDictionary<IntPtr, MethodInfo> Methods = new();
+    private static readonly Dictionary<IntPtr, MethodInfo> Methods = new();
 
     private static IntPtr NewHandle() => Marshal.AllocHGlobal(IntPtr.Size);
 
-    private static IntPtr Zeroed(int size)
+    internal static IntPtr Zeroed(int size)
     {
         IntPtr block = Marshal.AllocHGlobal(size);
         new Span<byte>((void*)block, size).Clear();
@@ -171,14 +170,19 @@ public static unsafe class GameAssembly
             {
                 method = new MethodInfo { Handle = NewHandle() };
                 MethodsByKey.Add((owner, key), method);
-                Methods[method.Handle] = method;
+                Methods.Add(method.Handle, method);
             }
             return method.Handle;
         }
     }
 
-    private static MethodInfo MethodInfoOf(IntPtr method) =>
-        Methods.TryGetValue(method, out var info) ? info : null;
+    private static MethodInfo MethodInfoOf(IntPtr method)
+    {
+        lock (Gate)
+        {
+            return Methods.TryGetValue(method, out var info) ? info : null;
+        }
+    }
 
     /// <summary>Sets the native body that runs when the method is invoked; null clears it.</summary>
     public static void SetBody(IntPtr method, NativeMethod body) =>

@@ -1,7 +1,6 @@
 // Stand-in for Il2CppInterop.Runtime.IL2CPP: the runtime calls the proxies make, carried out on the
 // stand-in host in GameAssembly.
 using System;
-using System.Runtime.CompilerServices;
 using Il2CppInterop.Runtime.InteropTypes;
 
 namespace Il2CppInterop.Runtime
@@ -78,21 +77,10 @@ namespace Il2CppInterop.Runtime
         {
             if (typeof(T).IsValueType)
             {
-                if (valueTypeWouldBeBoxed && !isFieldPointer)
-                {
-                    objectPointer = il2cpp_object_unbox(objectPointer);
-                }
-                return Unsafe.Read<T>((void*)objectPointer);
+                return Il2CppSystem.NativeValue.Read<T>(valueTypeWouldBeBoxed && !isFieldPointer ? il2cpp_object_unbox(objectPointer) : objectPointer);
             }
-            if (isFieldPointer)
-            {
-                objectPointer = *(IntPtr*)objectPointer;
-            }
-            if (typeof(T) == typeof(string))
-            {
-                return (T)(object)Il2CppStringToManaged(objectPointer);
-            }
-            return objectPointer == IntPtr.Zero ? default : (T)Activator.CreateInstance(typeof(T), objectPointer);
+            // A reference is read from a slot: the field itself, or here the local that holds it.
+            return Il2CppSystem.NativeValue.Read<T>(isFieldPointer ? objectPointer : (IntPtr)(&objectPointer));
         }
     }
 }

@@ -1,6 +1,5 @@
 // Stand-in for Il2CppInterop's reference array: a native array of object pointers.
 using System;
-using System.Runtime.InteropServices;
 using Il2CppInterop.Runtime.InteropTypes;
 
 namespace Il2CppInterop.Runtime.InteropTypes.Arrays
@@ -23,7 +22,7 @@ namespace Il2CppInterop.Runtime.InteropTypes.Arrays
 
         private static IntPtr NewArray(int length)
         {
-            IntPtr array = (IntPtr)NativeMemory.AllocZeroed((nuint)(GameAssembly.HeaderSize + sizeof(long) + length * IntPtr.Size));
+            IntPtr array = GameAssembly.Zeroed(GameAssembly.HeaderSize + sizeof(long) + length * IntPtr.Size);
             *(IntPtr*)array = ArrayClass;
             *(long*)(array + GameAssembly.HeaderSize) = length;
             return array;
