@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using Il2CppInterop.Runtime;
 using Xunit;
 
@@ -21,5 +22,13 @@ namespace Tests
 
         public static void Body<T>(string name, GameAssembly.NativeMethod body) =>
             GameAssembly.SetBody(GameAssembly.Method(Il2CppClassPointerStore<T>.NativeClassPtr, name), body);
+
+        /// <summary>A void body that notes its name, the instance and the first argument slot if any.</summary>
+        public static GameAssembly.NativeMethod Noting(string name, List<(string, IntPtr, IntPtr)> calls) =>
+            (self, args) =>
+            {
+                calls.Add((name, self, args.IsEmpty ? IntPtr.Zero : args[0]));
+                return IntPtr.Zero;
+            };
     }
 }

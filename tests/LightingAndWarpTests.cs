@@ -10,14 +10,6 @@ namespace Tests
 {
     public class LightingAndWarpTests
     {
-        /// <summary>A void body that notes its name, the instance and the first argument slot if any.</summary>
-        private static GameAssembly.NativeMethod Noting(string name, List<(string, IntPtr, IntPtr)> calls) =>
-            (self, args) =>
-            {
-                calls.Add((name, self, args.IsEmpty ? IntPtr.Zero : args[0]));
-                return IntPtr.Zero;
-            };
-
         [Fact]
         public void GlobalLightSettingsGivesBackTheLightingDataItsBodyCreates()
         {
@@ -36,7 +28,7 @@ namespace Tests
         {
             var settings = Host.New<EnvironmentalLightSettings>();
             var calls = new List<(string, IntPtr, IntPtr)>();
-            Host.Body<EnvironmentalLightSettings>(100663371, Noting("Reflect", calls));
+            Host.Body<EnvironmentalLightSettings>(100663371, Host.Noting("Reflect", calls));
             Host.Body<EnvironmentalLightSettings>(100663369, (self, args) =>
             {
                 calls.Add(("get_RealtimeShadowColor", self, IntPtr.Zero));
@@ -56,9 +48,9 @@ namespace Tests
             var mainLight = Host.New<MainDirectionalLight>();
             var playerLight = Host.New<PlayerLight>();
             var calls = new List<(string, IntPtr, IntPtr)>();
-            Host.Body<MainDirectionalLight>(100663379, Noting("MainDirectionalLight.Awake", calls));
-            Host.Body<MainDirectionalLight>(100663380, Noting("MainDirectionalLight.OnDestroy", calls));
-            Host.Body<PlayerLight>(100663422, Noting("PlayerLight.Awake", calls));
+            Host.Body<MainDirectionalLight>(100663379, Host.Noting("MainDirectionalLight.Awake", calls));
+            Host.Body<MainDirectionalLight>(100663380, Host.Noting("MainDirectionalLight.OnDestroy", calls));
+            Host.Body<PlayerLight>(100663422, Host.Noting("PlayerLight.Awake", calls));
 
             mainLight.Awake();
             mainLight.OnDestroy();
@@ -77,7 +69,7 @@ namespace Tests
         {
             var manager = Host.New<HorizontalWarpPointManger>();
             var calls = new List<(string, IntPtr, IntPtr)>();
-            Host.Body<HorizontalWarpPointManger>(100663475, Noting("Awake", calls));
+            Host.Body<HorizontalWarpPointManger>(100663475, Host.Noting("Awake", calls));
 
             manager.Awake();
 
@@ -90,8 +82,8 @@ namespace Tests
             var warpPoint = Host.New<OneWayWarpPoint>();
             var collider = Host.New<Collider>();
             var calls = new List<(string, IntPtr, IntPtr)>();
-            Host.Body<OneWayWarpPoint>(100663480, Noting("OnTriggerEnter", calls));
-            Host.Body<OneWayWarpPoint>(100663481, Noting("WarpAction", calls));
+            Host.Body<OneWayWarpPoint>(100663480, Host.Noting("OnTriggerEnter", calls));
+            Host.Body<OneWayWarpPoint>(100663481, Host.Noting("WarpAction", calls));
 
             warpPoint.OnTriggerEnter(collider);
             warpPoint.WarpAction();
