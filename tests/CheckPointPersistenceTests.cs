@@ -2,6 +2,8 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Runtime.InteropServices;
+using Il2CppInterop.Runtime;
 using ST.Save.ABR;
 using ST.Save.ApplicationBusinessRules;
 using ST.Stage.ApplicationBusinessRules;
@@ -150,11 +152,14 @@ namespace Tests
             string current = _currentSaveData.currentSaveDataPath;
             ES3.Save("transition", transition, current);
             ES3.Save("status", Host.New<StageStatus>(), current);
-            ES3.Save("stage", Host.New<StageBase>(), current);
+            int offset = (int)IL2CPP.il2cpp_field_get_offset(IL2CPP.GetIl2CppField(Il2CppClassPointerStore<StageBase>.NativeClassPtr, "guid"));
+            var stage = Host.New<StageBase>();
+            Marshal.WriteInt64(stage.Pointer + offset, 42);
+            ES3.Save("stage", stage, current);
 
             Assert.Equal(id, (Guid)_tool.LoadLastStageTransitionData("transition").stageId);
             Assert.NotNull(_tool.LoadLastStageStatus("status"));
-            Assert.NotNull(_tool.LoadStageBase("stage"));
+            Assert.Equal(42, Marshal.ReadInt64(_tool.LoadStageBase("stage").Pointer + offset));
             Assert.Null(_tool.LoadLastStageTransitionData("none"));
             Assert.Null(_tool.LoadLastStageStatus("none"));
             Assert.Null(_tool.LoadStageBase("none"));

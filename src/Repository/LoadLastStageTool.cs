@@ -2,7 +2,6 @@ using ST.Save.ApplicationBusinessRules;
 using ST.Stage.ApplicationBusinessRules;
 using ST.Stages.ApplicationBusinessRules;
 using System;
-using System.Text;
 
 namespace ST.Stage.FrameworksAndDrivers.Repository
 {
@@ -28,12 +27,11 @@ namespace ST.Stage.FrameworksAndDrivers.Repository
             // A missing entry yields null rather than an empty StageBase.
             if (es3Data == null) return null;
 
-            // The stored bytes are decoded as UTF-8 JSON and then loaded into a fresh StageBase,
+            // The entry is loaded from the current save file into a fresh StageBase,
             // not returned as raw ES3Data.
-            string json = Encoding.UTF8.GetString(es3Data.data);
             var stage = new StageBase();
             
-            ES3.LoadInto<StageBase>(filePath, json, stage);
+            ES3.LoadInto<StageBase>(filePath, _currentSaveData.currentSaveDataPath, stage);
 
             return stage;
         }
