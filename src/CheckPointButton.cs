@@ -38,13 +38,13 @@ public unsafe class CheckPointButton : global::ST.UI.Components.CustomButton
     [global::Il2CppInterop.Common.Attributes.CallerCount(0)]
     public global::Il2CppSystem.Guid GetCurrentCheckPointData()
     {
-        nint object13 = default;
+        nint exc;
         // GetCurrentCheckPointData is not virtual, so the stored method pointer is invoked
         // directly with no arguments.
-        nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetCurrentCheckPointData_Public_Guid_0, this.Pointer, null, out object13);
+        nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetCurrentCheckPointData_Public_Guid_0, this.Pointer, null, out exc);
         // This rethrows a native exception as a managed one. Without it, a failure inside the call
         // would go unnoticed and the unbox below would read whatever pointer came back.
-        Il2CppException.RaiseExceptionIfNecessary(object13);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
         // The runtime returns value-type results boxed, so the Guid is unboxed and then copied out
         // by dereference. This read happens only after the exception check, so a native throw
         // never reaches the unbox.
@@ -61,15 +61,15 @@ public unsafe class CheckPointButton : global::ST.UI.Components.CustomButton
     [global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 846300, XrefRangeEnd = 846302, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
     public void Initialize(global::ST.Stage.FrameworksAndDrivers.CheckPointData checkPointData)
     {
-        nint object10 = IL2CPP.Il2CppObjectBaseToPtr(checkPointData);
-        nint exception10 = default;
+        nint checkPointDataPtr = IL2CPP.Il2CppObjectBaseToPtr(checkPointData);
+        nint exc;
         // The runtime takes an array of argument pointers. Here it is the address of the single
         // local that holds the native pointer of checkPointData, so that local must stay in scope
         // until the call returns.
-        nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Initialize_Public_Void_CheckPointData_0, this.Pointer, (void**) &object10, out exception10);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Initialize_Public_Void_CheckPointData_0, this.Pointer, (void**) &checkPointDataPtr, out exc);
         // Initialize has no return value, so the only thing to check afterwards is whether the
         // native side threw.
-        Il2CppException.RaiseExceptionIfNecessary(exception10);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
     }
     
     private static readonly global::System.IntPtr NativeMethodInfoPtr_InstantShowSelected_Protected_Virtual_Void_0;
@@ -78,14 +78,14 @@ public unsafe class CheckPointButton : global::ST.UI.Components.CustomButton
     [global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 846302, XrefRangeEnd = 846308, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public override void InstantShowSelected()
     {
-        nint object29 = default;
+        nint exc;
         // The virtual slot is resolved against this object's actual native class before the call.
         // An override in a class derived further on the native side therefore runs instead of this
         // type's body.
-        nint intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, NativeMethodInfoPtr_InstantShowSelected_Protected_Virtual_Void_0), this.Pointer, null, out object29);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, NativeMethodInfoPtr_InstantShowSelected_Protected_Virtual_Void_0), this.Pointer, null, out exc);
         // A native exception is rethrown here as a managed one. Skipping this check would let the
         // failure pass silently.
-        Il2CppException.RaiseExceptionIfNecessary(object29);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
     }
     
     private static readonly global::System.IntPtr NativeMethodInfoPtr_InstantShowDeselected_Protected_Virtual_Void_0;
@@ -94,9 +94,9 @@ public unsafe class CheckPointButton : global::ST.UI.Components.CustomButton
     [global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 846308, XrefRangeEnd = 846314, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public override void InstantShowDeselected()
     {
-        nint object33 = default;
-        nint intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, NativeMethodInfoPtr_InstantShowDeselected_Protected_Virtual_Void_0), this.Pointer, null, out object33);
-        Il2CppException.RaiseExceptionIfNecessary(object33);
+        nint exc;
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, NativeMethodInfoPtr_InstantShowDeselected_Protected_Virtual_Void_0), this.Pointer, null, out exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
     }
     
     private static readonly global::System.IntPtr NativeMethodInfoPtr_ShowSelected_Protected_Virtual_UniTask_0;
@@ -105,10 +105,10 @@ public unsafe class CheckPointButton : global::ST.UI.Components.CustomButton
     [global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 846314, XrefRangeEnd = 846320, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public override global::Cysharp.Threading.Tasks.UniTask ShowSelected()
     {
-        nint object53 = default;
+        nint exc;
         // This is resolved through the virtual slot, the same way as InstantShowSelected.
-        nint intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, NativeMethodInfoPtr_ShowSelected_Protected_Virtual_UniTask_0), this.Pointer, null, out object53);
-        Il2CppException.RaiseExceptionIfNecessary(object53);
+        nint intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, NativeMethodInfoPtr_ShowSelected_Protected_Virtual_UniTask_0), this.Pointer, null, out exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
         // The returned native pointer is wrapped in a managed task; no work is done on the managed
         // side.
         return new global::Cysharp.Threading.Tasks.UniTask(intPtr);
@@ -120,9 +120,9 @@ public unsafe class CheckPointButton : global::ST.UI.Components.CustomButton
     [global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 846320, XrefRangeEnd = 846326, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public override global::Cysharp.Threading.Tasks.UniTask ShowDeselected()
     {
-        nint object61 = default;
-        nint intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, NativeMethodInfoPtr_ShowDeselected_Protected_Virtual_UniTask_0), this.Pointer, null, out object61);
-        Il2CppException.RaiseExceptionIfNecessary(object61);
+        nint exc;
+        nint intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, NativeMethodInfoPtr_ShowDeselected_Protected_Virtual_UniTask_0), this.Pointer, null, out exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
         // This wraps the task exactly like ShowSelected, so the same rules apply to awaiting it.
         return new global::Cysharp.Threading.Tasks.UniTask(intPtr);
     }
@@ -133,11 +133,11 @@ public unsafe class CheckPointButton : global::ST.UI.Components.CustomButton
     [global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 846326, XrefRangeEnd = 846328, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public override void OnAfterClick()
     {
-        nint object46 = default;
+        nint exc;
         // Virtual dispatch applies here as well, so a native subclass can replace the after-click
         // step.
-        nint intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, NativeMethodInfoPtr_OnAfterClick_Protected_Virtual_Void_0), this.Pointer, null, out object46);
-        Il2CppException.RaiseExceptionIfNecessary(object46);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, NativeMethodInfoPtr_OnAfterClick_Protected_Virtual_Void_0), this.Pointer, null, out exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
     }
     
     private static readonly global::System.IntPtr NativeMethodInfoPtr_Click_Protected_Virtual_UniTask_0;
@@ -146,11 +146,11 @@ public unsafe class CheckPointButton : global::ST.UI.Components.CustomButton
     [global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 846328, XrefRangeEnd = 846334, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public override global::Cysharp.Threading.Tasks.UniTask Click()
     {
-        nint object72 = default;
+        nint exc;
         // Click returns a task like ShowSelected does; the native body runs in the state machine
         // proxied by _Click_d__16.
-        nint intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, NativeMethodInfoPtr_Click_Protected_Virtual_UniTask_0), this.Pointer, null, out object72);
-        Il2CppException.RaiseExceptionIfNecessary(object72);
+        nint intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, NativeMethodInfoPtr_Click_Protected_Virtual_UniTask_0), this.Pointer, null, out exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
         return new global::Cysharp.Threading.Tasks.UniTask(intPtr);
     }
     
@@ -160,11 +160,11 @@ public unsafe class CheckPointButton : global::ST.UI.Components.CustomButton
     [global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 846334, XrefRangeEnd = 846335, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public override void OnMoved()
     {
-        nint object42 = default;
+        nint exc;
         // OnMoved and OnMoveFailed are dispatched virtually and return nothing, so only the
         // exception check follows each of them.
-        nint intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, NativeMethodInfoPtr_OnMoved_Protected_Virtual_Void_0), this.Pointer, null, out object42);
-        Il2CppException.RaiseExceptionIfNecessary(object42);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, NativeMethodInfoPtr_OnMoved_Protected_Virtual_Void_0), this.Pointer, null, out exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
     }
     
     private static readonly global::System.IntPtr NativeMethodInfoPtr_OnMoveFailed_Protected_Virtual_Void_0;
@@ -173,9 +173,9 @@ public unsafe class CheckPointButton : global::ST.UI.Components.CustomButton
     [global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 846335, XrefRangeEnd = 846336, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public override void OnMoveFailed()
     {
-        nint object56 = default;
-        nint intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, NativeMethodInfoPtr_OnMoveFailed_Protected_Virtual_Void_0), this.Pointer, null, out object56);
-        Il2CppException.RaiseExceptionIfNecessary(object56);
+        nint exc;
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, NativeMethodInfoPtr_OnMoveFailed_Protected_Virtual_Void_0), this.Pointer, null, out exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
     }
     
     private static readonly global::System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
@@ -193,11 +193,11 @@ public unsafe class CheckPointButton : global::ST.UI.Components.CustomButton
         // missing when the proxy is first used.
         unsafe
         {
-            nint object151 = default;
+            nint exc;
             // The native constructor is not virtual, so its stored pointer is invoked directly on
             // the freshly allocated object.
-            nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, this.Pointer, null, out object151);
-            Il2CppException.RaiseExceptionIfNecessary(object151);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, this.Pointer, null, out exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
         }
     }
     
@@ -257,9 +257,9 @@ public unsafe class CheckPointButton : global::ST.UI.Components.CustomButton
             // pointer gives null; anything else gets a fresh proxy on every read, so two reads of
             // the same field need not return the same managed object.
             nint intPtr = this.Pointer + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__checkPointData);
-            nint object164 = *(nint*)intPtr;
+            nint fieldValue = *(nint*)intPtr;
             
-            return object164 == (nint) 0 ? null : new global::ST.Stage.FrameworksAndDrivers.CheckPointData(object164);
+            return fieldValue == (nint) 0 ? null : new global::ST.Stage.FrameworksAndDrivers.CheckPointData(fieldValue);
         }
         
         set
@@ -280,9 +280,9 @@ public unsafe class CheckPointButton : global::ST.UI.Components.CustomButton
         {
             // This uses the same offset read and zero-to-null mapping as _checkPointData.
             nint intPtr = this.Pointer + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_text);
-            nint object164 = *(nint*)intPtr;
+            nint fieldValue = *(nint*)intPtr;
             
-            return object164 == (nint) 0 ? null : new TMPro.TMP_Text(object164);
+            return fieldValue == (nint) 0 ? null : new TMPro.TMP_Text(fieldValue);
         }
         
         set
@@ -302,9 +302,9 @@ public unsafe class CheckPointButton : global::ST.UI.Components.CustomButton
         get
         {
             nint intPtr = this.Pointer + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_selectedArrow);
-            nint object164 = *(nint*)intPtr;
+            nint fieldValue = *(nint*)intPtr;
             
-            return object164 == (nint) 0 ? null : new UnityEngine.UI.Image(object164);
+            return fieldValue == (nint) 0 ? null : new UnityEngine.UI.Image(fieldValue);
         }
         
         set
@@ -322,9 +322,9 @@ public unsafe class CheckPointButton : global::ST.UI.Components.CustomButton
         get
         {
             nint intPtr = this.Pointer + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__stageInitializeInteractor);
-            nint object164 = *(nint*)intPtr;
+            nint fieldValue = *(nint*)intPtr;
             
-            return object164 == (nint) 0 ? null : new global::ST.Stage.ApplicationBusinessRules.StageInitializeInteractor(object164);
+            return fieldValue == (nint) 0 ? null : new global::ST.Stage.ApplicationBusinessRules.StageInitializeInteractor(fieldValue);
         }
         
         set
@@ -344,9 +344,9 @@ public unsafe class CheckPointButton : global::ST.UI.Components.CustomButton
             // The three sound fields share one type and differ only in which handle supplies the
             // offset. Mixing up the handles would read or write the wrong sound.
             nint intPtr = this.Pointer + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_clickSound);
-            nint object164 = *(nint*)intPtr;
+            nint fieldValue = *(nint*)intPtr;
             
-            return object164 == (nint) 0 ? null : new global::CriwareExtensions.SerializedSoundData(object164);
+            return fieldValue == (nint) 0 ? null : new global::CriwareExtensions.SerializedSoundData(fieldValue);
         }
         
         set
@@ -364,9 +364,9 @@ public unsafe class CheckPointButton : global::ST.UI.Components.CustomButton
         get
         {
             nint intPtr = this.Pointer + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_moveSound);
-            nint object164 = *(nint*)intPtr;
+            nint fieldValue = *(nint*)intPtr;
             
-            return object164 == (nint) 0 ? null : new global::CriwareExtensions.SerializedSoundData(object164);
+            return fieldValue == (nint) 0 ? null : new global::CriwareExtensions.SerializedSoundData(fieldValue);
         }
         
         set
@@ -384,9 +384,9 @@ public unsafe class CheckPointButton : global::ST.UI.Components.CustomButton
         get
         {
             nint intPtr = this.Pointer + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_moveFailedSound);
-            nint object164 = *(nint*)intPtr;
+            nint fieldValue = *(nint*)intPtr;
             
-            return object164 == (nint) 0 ? null : new global::CriwareExtensions.SerializedSoundData(object164);
+            return fieldValue == (nint) 0 ? null : new global::CriwareExtensions.SerializedSoundData(fieldValue);
         }
         
         set
@@ -404,9 +404,9 @@ public unsafe class CheckPointButton : global::ST.UI.Components.CustomButton
         get
         {
             nint intPtr = this.Pointer + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__checkPointButtonGroup);
-            nint object164 = *(nint*)intPtr;
+            nint fieldValue = *(nint*)intPtr;
             
-            return object164 == (nint) 0 ? null : new global::ST.UI.Components.DynamicButtonGroup(object164);
+            return fieldValue == (nint) 0 ? null : new global::ST.UI.Components.DynamicButtonGroup(fieldValue);
         }
         
         set
@@ -426,9 +426,9 @@ public unsafe class CheckPointButton : global::ST.UI.Components.CustomButton
         get
         {
             nint intPtr = this.Pointer + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__soundPlayer);
-            nint object164 = *(nint*)intPtr;
+            nint fieldValue = *(nint*)intPtr;
             
-            return object164 == (nint) 0 ? null : new global::CriwareExtensions.SoundPlayer(object164);
+            return fieldValue == (nint) 0 ? null : new global::CriwareExtensions.SoundPlayer(fieldValue);
         }
         
         set
@@ -473,12 +473,12 @@ public unsafe class CheckPointButton : global::ST.UI.Components.CustomButton
         [global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public void MoveNext()
         {
-            nint object3 = default;
+            nint exc;
             // Native instance methods on a struct take a pointer to its data, not to its box, so
             // the box is unboxed first. Any state that MoveNext changes lands in the boxed copy
             // this proxy holds.
-            nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(this.Pointer), null, out object3);
-            Il2CppException.RaiseExceptionIfNecessary(object3);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(this.Pointer), null, out exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
         }
         
         private static readonly global::System.IntPtr NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0;
@@ -487,12 +487,12 @@ public unsafe class CheckPointButton : global::ST.UI.Components.CustomButton
         [global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public void SetStateMachine(global::Il2CppSystem.Runtime.CompilerServices.IAsyncStateMachine stateMachine)
         {
-            nint object72 = IL2CPP.Il2CppObjectBaseToPtr(stateMachine);
-            nint exception72 = default;
+            nint stateMachinePtr = IL2CPP.Il2CppObjectBaseToPtr(stateMachine);
+            nint exc;
             // This is unboxed for the same reason as MoveNext. The stateMachine argument is passed
             // the same way as the argument to Initialize.
-            nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(this.Pointer), (void**) &object72, out exception72);
-            Il2CppException.RaiseExceptionIfNecessary(exception72);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(this.Pointer), (void**) &stateMachinePtr, out exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
         /// <summary>Creates a new Il2CppObject instance pointing at the <paramref name="pointer"/> location.</summary>
@@ -548,9 +548,9 @@ public unsafe class CheckPointButton : global::ST.UI.Components.CustomButton
                 // Back-reference to the button that runs this async method; a zero pointer maps to
                 // null, as in the outer getters.
                 nint intPtr = this.Pointer + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this);
-                nint object62 = *(nint*)intPtr;
+                nint fieldValue = *(nint*)intPtr;
                 
-                return object62 == (nint) 0 ? null : new ST.Stage.FrameworksAndDrivers.CheckPointButton(object62);
+                return fieldValue == (nint) 0 ? null : new ST.Stage.FrameworksAndDrivers.CheckPointButton(fieldValue);
             }
             
             set
@@ -591,10 +591,10 @@ public unsafe class CheckPointButton : global::ST.UI.Components.CustomButton
         [global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public void MoveNext()
         {
-            nint object3 = default;
+            nint exc;
             // MoveNext is unboxed here for the same reason as in _ShowSelected_d__7.
-            nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(this.Pointer), null, out object3);
-            Il2CppException.RaiseExceptionIfNecessary(object3);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(this.Pointer), null, out exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
         }
         
         private static readonly global::System.IntPtr NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0;
@@ -603,10 +603,10 @@ public unsafe class CheckPointButton : global::ST.UI.Components.CustomButton
         [global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public void SetStateMachine(global::Il2CppSystem.Runtime.CompilerServices.IAsyncStateMachine stateMachine)
         {
-            nint object72 = IL2CPP.Il2CppObjectBaseToPtr(stateMachine);
-            nint exception72 = default;
-            nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(this.Pointer), (void**) &object72, out exception72);
-            Il2CppException.RaiseExceptionIfNecessary(exception72);
+            nint stateMachinePtr = IL2CPP.Il2CppObjectBaseToPtr(stateMachine);
+            nint exc;
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(this.Pointer), (void**) &stateMachinePtr, out exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
         /// <summary>Creates a new Il2CppObject instance pointing at the <paramref name="pointer"/> location.</summary>
@@ -655,9 +655,9 @@ public unsafe class CheckPointButton : global::ST.UI.Components.CustomButton
             get
             {
                 nint intPtr = this.Pointer + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this);
-                nint object62 = *(nint*)intPtr;
+                nint fieldValue = *(nint*)intPtr;
                 
-                return object62 == (nint) 0 ? null : new ST.Stage.FrameworksAndDrivers.CheckPointButton(object62);
+                return fieldValue == (nint) 0 ? null : new ST.Stage.FrameworksAndDrivers.CheckPointButton(fieldValue);
             }
             
             set
@@ -700,10 +700,10 @@ public unsafe class CheckPointButton : global::ST.UI.Components.CustomButton
         [global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 846296, XrefRangeEnd = 846300, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         public void MoveNext()
         {
-            nint object3 = default;
+            nint exc;
             // MoveNext is unboxed here for the same reason as in _ShowSelected_d__7.
-            nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(this.Pointer), null, out object3);
-            Il2CppException.RaiseExceptionIfNecessary(object3);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(this.Pointer), null, out exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
         }
         
         private static readonly global::System.IntPtr NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0;
@@ -712,10 +712,10 @@ public unsafe class CheckPointButton : global::ST.UI.Components.CustomButton
         [global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public void SetStateMachine(global::Il2CppSystem.Runtime.CompilerServices.IAsyncStateMachine stateMachine)
         {
-            nint object72 = IL2CPP.Il2CppObjectBaseToPtr(stateMachine);
-            nint exception72 = default;
-            nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(this.Pointer), (void**) &object72, out exception72);
-            Il2CppException.RaiseExceptionIfNecessary(exception72);
+            nint stateMachinePtr = IL2CPP.Il2CppObjectBaseToPtr(stateMachine);
+            nint exc;
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(this.Pointer), (void**) &stateMachinePtr, out exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
         /// <summary>Creates a new Il2CppObject instance pointing at the <paramref name="pointer"/> location.</summary>
@@ -764,9 +764,9 @@ public unsafe class CheckPointButton : global::ST.UI.Components.CustomButton
             get
             {
                 nint intPtr = this.Pointer + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this);
-                nint object62 = *(nint*)intPtr;
+                nint fieldValue = *(nint*)intPtr;
                 
-                return object62 == (nint) 0 ? null : new ST.Stage.FrameworksAndDrivers.CheckPointButton(object62);
+                return fieldValue == (nint) 0 ? null : new ST.Stage.FrameworksAndDrivers.CheckPointButton(fieldValue);
             }
             
             set
