@@ -21,7 +21,7 @@ RefRangeStart = 725, RefRangeEnd = 2589, XrefRangeStart = 725, XrefRangeEnd = 25
             IntPtr ex;
             // This runs the native constructor on the object just allocated, and any native
             // exception is rethrown as a managed one.
-            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ex);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ex);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ex);
         }
 
@@ -49,16 +49,16 @@ RefRangeStart = 725, RefRangeEnd = 2589, XrefRangeStart = 725, XrefRangeEnd = 25
             get
             {
                 // The field's address is the object's base address plus the field offset.
-                var __this = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CheckPointName));
-                return IL2CPP.Il2CppStringToManaged(*(IntPtr*)__this);
+                var fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CheckPointName));
+                return IL2CPP.Il2CppStringToManaged(*(IntPtr*)fieldAddress);
             }
             set
             {
-                var __this = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                var thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 // The write barrier is needed because a string reference is stored inside a native
                 // object, and a plain pointer write could leave the garbage collector unaware of
                 // it.
-                IL2CPP.il2cpp_gc_wbarrier_set_field(__this, (IntPtr)((byte*)__this + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CheckPointName)), IL2CPP.ManagedStringToIl2Cpp(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (IntPtr)((byte*)thisPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CheckPointName)), IL2CPP.ManagedStringToIl2Cpp(value));
             }
         }
 
@@ -66,8 +66,8 @@ RefRangeStart = 725, RefRangeEnd = 2589, XrefRangeStart = 725, XrefRangeEnd = 25
         {
             get
             {
-                var __this = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CheckPointId));
-                return *(Il2CppSystem.Guid*)__this;
+                var fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CheckPointId));
+                return *(Il2CppSystem.Guid*)fieldAddress;
             }
             // Guid is a value type held inline in the object, so its bytes are copied directly and
             // no write barrier is needed.

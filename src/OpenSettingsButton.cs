@@ -212,8 +212,8 @@ namespace ST.Stage.FrameworksAndDrivers
                 {
                     // Boxing copies the builder's bytes, so changes made through the returned
                     // object do not reach this struct. No setter is offered.
-                    IntPtr value = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(OpenSettingsButton._OnMainMenuButtonClicked_d__3.NativeFieldInfoPtr___t__builder);
-                    return new AsyncVoidMethodBuilder(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<AsyncVoidMethodBuilder>.NativeClassPtr, value));
+                    IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(OpenSettingsButton._OnMainMenuButtonClicked_d__3.NativeFieldInfoPtr___t__builder);
+                    return new AsyncVoidMethodBuilder(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<AsyncVoidMethodBuilder>.NativeClassPtr, fieldAddress));
                 }
             }
             public unsafe OpenSettingsButton __4__this
@@ -248,10 +248,10 @@ namespace ST.Stage.FrameworksAndDrivers
             {
                 get
                 {
-                    IntPtr value = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(OpenSettingsButton._OnMainMenuButtonClicked_d__3.NativeFieldInfoPtr___u__1);
+                    IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(OpenSettingsButton._OnMainMenuButtonClicked_d__3.NativeFieldInfoPtr___u__1);
                     // Same as the builder: the awaiter comes back as a boxed copy, not a view into
                     // the struct.
-                    return new UniTask.Awaiter(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<UniTask.Awaiter>.NativeClassPtr, value));
+                    return new UniTask.Awaiter(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<UniTask.Awaiter>.NativeClassPtr, fieldAddress));
                 }
             }
         }

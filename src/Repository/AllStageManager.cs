@@ -16,8 +16,8 @@ namespace ST.Stage.FrameworksAndDrivers.Repository
             {
                 // The object is allocated by the base call; this runs the native constructor on
                 // it, and any native exception is rethrown here.
-                var ___ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var ___exception);
-                Il2CppException.RaiseExceptionIfNecessary(___exception);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exception);
+                Il2CppException.RaiseExceptionIfNecessary(exception);
             }
         
         public unsafe global::Il2CppSystem.Collections.Generic.List<global::ST.Stage.FrameworksAndDrivers.Repository.StageInformation> _stages
@@ -39,11 +39,10 @@ namespace ST.Stage.FrameworksAndDrivers.Repository
             }
             set
             {
-                global::System.IntPtr val_3;
-                val_3 = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(objectBase:  this);
+                global::System.IntPtr thisPtr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(objectBase:  this);
                 // The store goes through the GC write barrier so the native collector sees the new
                 // reference; writing the pointer directly would bypass it.
-                global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(val_3, (global::System.IntPtr)((byte*)val_3 + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__stages)), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+                global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (global::System.IntPtr)((byte*)thisPtr + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__stages)), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
         

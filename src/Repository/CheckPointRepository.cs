@@ -18,10 +18,10 @@ namespace ST.Stage.FrameworksAndDrivers.Repository
                 return;
             }
 
-            var readCheckPointPath = File.ReadAllText(filePath);
-            var checkPointStatus = JSON.Load(readCheckPointPath).Deserialize<CheckPointStatusContainer>();
+            var checkPointJson = File.ReadAllText(filePath);
+            var checkPointStatusContainer = JSON.Load(checkPointJson).Deserialize<CheckPointStatusContainer>();
             var checkPointStatusMap = new Dictionary<Il2CppSystem.Guid, CheckPointStatus>();
-            foreach (var s in checkPointStatus.Map)
+            foreach (var s in checkPointStatusContainer.Map)
             {
                 // A malformed key makes Parse throw, and two keys that parse to the same Guid make
                 // Add throw; either way the previous map stays in place.
@@ -32,14 +32,14 @@ namespace ST.Stage.FrameworksAndDrivers.Repository
         
         public virtual void SaveStatus(string saveFilePath)
         {
-            var map = new List<SerializedCheckPointStatus>();
+            var serializedStatuses = new List<SerializedCheckPointStatus>();
             foreach (var p in _checkPointStatusMap)
             {
                 // Only the Guid and TriggerActivationRequirements are saved.
-                map.Add(new SerializedCheckPointStatus(p.Key.ToString(), p.Value.TriggerActivationRequirements));
+                serializedStatuses.Add(new SerializedCheckPointStatus(p.Key.ToString(), p.Value.TriggerActivationRequirements));
             }
-            var checkPointStatusCoontainer = new CheckPointStatusContainer(map);
-            var saveJson = JSON.Make(checkPointStatusCoontainer);
+            var checkPointStatusContainer = new CheckPointStatusContainer(serializedStatuses);
+            var saveJson = JSON.Make(checkPointStatusContainer);
             File.WriteAllText(saveFilePath, saveJson.ToString());
         }
     }
