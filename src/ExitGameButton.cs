@@ -43,7 +43,7 @@ public class ExitGameButton : MainMenuButton
         nint* param = null;
         // Resolves the override on the object's runtime class before invoking, so a native
         // subclass's version runs rather than this class's.
-        nint num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnMainMenuButtonClicked_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out var exc);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnMainMenuButtonClicked_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -54,7 +54,7 @@ public class ExitGameButton : MainMenuButton
     {
         nint* param = null;
         // Runs the native constructor on the object the chained constructor just allocated.
-        nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out var exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 }

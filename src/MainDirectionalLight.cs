@@ -30,7 +30,7 @@ public class MainDirectionalLight : MonoBehaviour
         get
         {
             // Reads the reference at the field's native offset; zero means unset and yields null.
-            nint num = *(nint*)((nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__lightingManager)) + IntPtr.Size * 0);
+            nint num = *(nint*)((nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__lightingManager)));
             // A fresh wrapper is built per read, so two reads are not the same managed object.
             return (num == (nint)0) ? null : new LightingManager(num);
         }
@@ -46,7 +46,7 @@ public class MainDirectionalLight : MonoBehaviour
     {
         get
         {
-            nint num = *(nint*)((nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__light)) + IntPtr.Size * 0);
+            nint num = *(nint*)((nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__light)));
             // Same rules as _lightingManager: null when zero, a new wrapper per read.
             return (num == (nint)0) ? null : new Light(num);
         }
@@ -87,7 +87,7 @@ public class MainDirectionalLight : MonoBehaviour
         nint* param = null;
         // Non-virtual call with no arguments; a native exception is rethrown as managed on the
         // next line.
-        nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Awake_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out var exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Awake_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -97,7 +97,7 @@ public class MainDirectionalLight : MonoBehaviour
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         nint* param = null;
-        nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDestroy_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out var exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDestroy_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -108,7 +108,7 @@ public class MainDirectionalLight : MonoBehaviour
     {
         // The chained constructor allocated the native object; this runs its native constructor.
         nint* param = null;
-        nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out var exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 }

@@ -21,7 +21,7 @@ public class ScenePlayerMonoBehaviour : UnityEngine.MonoBehaviour
     // A null argument array is passed because the native method takes no parameters.
     nint* param = null;
     // IL2CPP call: il2cpp_runtime_invoke
-    nint returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LoadScene_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param
+    Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LoadScene_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param
           , out exc
       );
     // A managed exception is thrown here if the native call raised one; the return value is unused
@@ -35,7 +35,7 @@ public class ScenePlayerMonoBehaviour : UnityEngine.MonoBehaviour
     nint exc;
     nint* param = null;
     // IL2CPP call: il2cpp_runtime_invoke
-    nint returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param
+    Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param
           , out exc
       );
     Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);

@@ -112,12 +112,11 @@ public class SceneTransitionViewsFactory(
 		void** array = null;
 		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(SceneTransitionViewsFactory.NativeMethodInfoPtr_GetItemArrangement_Public_Virtual_Final_New_IItemArrangement_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), array, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
-		IntPtr pointer = intPtr;
 		IItemArrangement result;
 		// A zero result maps to null instead of a wrapper over address zero.
 		if (!(intPtr == IntPtr.Zero))
 		{
-			result = new IItemArrangement(pointer);
+			result = new IItemArrangement(intPtr);
 		}
 		else
 		{

@@ -61,9 +61,7 @@ namespace ST.Stage.FrameworksAndDrivers.Repository
 
             // Not the current save path: the last-stage key holds a file path, and the stage id is
             // read from that file.
-            Guid savedIdTemp = ES3.Load<Guid>("stage_id_1", lastStagePath);
-
-            stageId = savedIdTemp;
+            stageId = ES3.Load<Guid>("stage_id_1", lastStagePath);
 
             return true;
         }

@@ -140,7 +140,7 @@ namespace ST.Stage.FrameworksAndDrivers.Repository
         [CachedScanResults (RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 847112, XrefRangeEnd = 847123, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         public StageInformation() : this (IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<StageInformation>.NativeClassPtr))
         {
-            var mem = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out var exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out var exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 

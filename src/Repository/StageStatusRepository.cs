@@ -98,8 +98,7 @@ namespace ST.Stage.FrameworksAndDrivers.Repository
                 {
                     nint value;
                     IL2CPP.il2cpp_field_static_get_value(Lambdas.NativeFieldInfoPtr_Instance, (void*)(&value));
-                    nint num = value;
-                    return (!(num == 0)) ? new Lambdas(num) : null;
+                    return value != 0 ? new Lambdas(value) : null;
                 }
                 set => IL2CPP.il2cpp_field_static_set_value(Lambdas.NativeFieldInfoPtr_Instance, (void*)(nint)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
             }
@@ -114,8 +113,7 @@ namespace ST.Stage.FrameworksAndDrivers.Repository
                 {
                     nint value;
                     IL2CPP.il2cpp_field_static_get_value(Lambdas.NativeFieldInfoPtr_StageIdSelector, (void*)(&value));
-                    nint num = value;
-                    return (!(num == 0)) ? new Func<SerializableStageStatus, Guid>(num) : null;
+                    return value != 0 ? new Func<SerializableStageStatus, Guid>(value) : null;
                 }
                 set => IL2CPP.il2cpp_field_static_set_value(Lambdas.NativeFieldInfoPtr_StageIdSelector, (void*)(nint)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
             }
@@ -126,8 +124,7 @@ namespace ST.Stage.FrameworksAndDrivers.Repository
                 {
                     nint value;
                     IL2CPP.il2cpp_field_static_get_value(Lambdas.NativeFieldInfoPtr_OpenStatusSelector, (void*)(&value));
-                    nint num = value;
-                    return (!(num == 0)) ? new Func<SerializableStageStatus, StageOpenStatus>(num) : null;
+                    return value != 0 ? new Func<SerializableStageStatus, StageOpenStatus>(value) : null;
                 }
                 set => IL2CPP.il2cpp_field_static_set_value(Lambdas.NativeFieldInfoPtr_OpenStatusSelector, (void*)(nint)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
             }
@@ -141,8 +138,7 @@ namespace ST.Stage.FrameworksAndDrivers.Repository
                 {
                     nint value;
                     IL2CPP.il2cpp_field_static_get_value(Lambdas.NativeFieldInfoPtr_SerializableSelector, (void*)(&value));
-                    nint num = value;
-                    return (!(num == 0)) ? new Func<KeyValuePair<Guid, StageOpenStatus>, SerializableStageStatus>(num) : null;
+                    return value != 0 ? new Func<KeyValuePair<Guid, StageOpenStatus>, SerializableStageStatus>(value) : null;
                 }
                 set => IL2CPP.il2cpp_field_static_set_value(Lambdas.NativeFieldInfoPtr_SerializableSelector, (void*)(nint)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
             }
@@ -185,9 +181,8 @@ namespace ST.Stage.FrameworksAndDrivers.Repository
                 *ptr = s == null ? (nint)0 : (nint)((Il2CppObjectBase)s).Pointer;
                 nint num2 = IL2CPP.il2cpp_runtime_invoke(Lambdas.NativeMethodInfoPtr_SelectOpenStatus, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, out num);
                 Il2CppException.RaiseExceptionIfNecessary(num);
-                nint num3 = num2;
                 // A zero result is returned as null instead of a wrapper.
-                return (!(num2 == 0)) ? new StageOpenStatus(num3) : null;
+                return num2 != 0 ? new StageOpenStatus(num2) : null;
             }
 
             [CallerCount(0)]
@@ -200,8 +195,7 @@ namespace ST.Stage.FrameworksAndDrivers.Repository
                 *ptr = (nint)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)p));
                 nint num2 = IL2CPP.il2cpp_runtime_invoke(Lambdas.NativeMethodInfoPtr_ToSerializable, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, out num);
                 Il2CppException.RaiseExceptionIfNecessary(num);
-                nint num3 = num2;
-                return (!(num2 == 0)) ? new SerializableStageStatus(num3) : null;
+                return num2 != 0 ? new SerializableStageStatus(num2) : null;
             }
 
             static Lambdas()
@@ -257,7 +251,7 @@ namespace ST.Stage.FrameworksAndDrivers.Repository
             nint num;
             nint* ptr = stackalloc nint[1];
             *ptr = (nint)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)currentSaveData);
-            nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_CurrentSaveData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, out num);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_CurrentSaveData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, out num);
             Il2CppException.RaiseExceptionIfNecessary(num);
         }
 
@@ -268,7 +262,7 @@ namespace ST.Stage.FrameworksAndDrivers.Repository
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
             nint num;
             nint* ptr = null;
-            nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Load_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, out num);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Load_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, out num);
             Il2CppException.RaiseExceptionIfNecessary(num);
         }
 
@@ -279,7 +273,7 @@ namespace ST.Stage.FrameworksAndDrivers.Repository
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
             nint num;
             nint* ptr = null;
-            nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SaveStatus_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, out num);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SaveStatus_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, out num);
             Il2CppException.RaiseExceptionIfNecessary(num);
         }
 
