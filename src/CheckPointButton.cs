@@ -259,7 +259,7 @@ public unsafe class CheckPointButton : global::ST.UI.Components.CustomButton
             nint intPtr = this.Pointer + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__checkPointData);
             nint fieldValue = *(nint*)intPtr;
             
-            return fieldValue == (nint) 0 ? null : new global::ST.Stage.FrameworksAndDrivers.CheckPointData(fieldValue);
+            return fieldValue == 0 ? null : new global::ST.Stage.FrameworksAndDrivers.CheckPointData(fieldValue);
         }
         
         set
@@ -282,7 +282,7 @@ public unsafe class CheckPointButton : global::ST.UI.Components.CustomButton
             nint intPtr = this.Pointer + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_text);
             nint fieldValue = *(nint*)intPtr;
             
-            return fieldValue == (nint) 0 ? null : new TMPro.TMP_Text(fieldValue);
+            return fieldValue == 0 ? null : new TMPro.TMP_Text(fieldValue);
         }
         
         set
@@ -304,7 +304,7 @@ public unsafe class CheckPointButton : global::ST.UI.Components.CustomButton
             nint intPtr = this.Pointer + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_selectedArrow);
             nint fieldValue = *(nint*)intPtr;
             
-            return fieldValue == (nint) 0 ? null : new UnityEngine.UI.Image(fieldValue);
+            return fieldValue == 0 ? null : new UnityEngine.UI.Image(fieldValue);
         }
         
         set
@@ -324,7 +324,7 @@ public unsafe class CheckPointButton : global::ST.UI.Components.CustomButton
             nint intPtr = this.Pointer + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__stageInitializeInteractor);
             nint fieldValue = *(nint*)intPtr;
             
-            return fieldValue == (nint) 0 ? null : new global::ST.Stage.ApplicationBusinessRules.StageInitializeInteractor(fieldValue);
+            return fieldValue == 0 ? null : new global::ST.Stage.ApplicationBusinessRules.StageInitializeInteractor(fieldValue);
         }
         
         set
@@ -346,7 +346,7 @@ public unsafe class CheckPointButton : global::ST.UI.Components.CustomButton
             nint intPtr = this.Pointer + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_clickSound);
             nint fieldValue = *(nint*)intPtr;
             
-            return fieldValue == (nint) 0 ? null : new global::CriwareExtensions.SerializedSoundData(fieldValue);
+            return fieldValue == 0 ? null : new global::CriwareExtensions.SerializedSoundData(fieldValue);
         }
         
         set
@@ -366,7 +366,7 @@ public unsafe class CheckPointButton : global::ST.UI.Components.CustomButton
             nint intPtr = this.Pointer + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_moveSound);
             nint fieldValue = *(nint*)intPtr;
             
-            return fieldValue == (nint) 0 ? null : new global::CriwareExtensions.SerializedSoundData(fieldValue);
+            return fieldValue == 0 ? null : new global::CriwareExtensions.SerializedSoundData(fieldValue);
         }
         
         set
@@ -386,7 +386,7 @@ public unsafe class CheckPointButton : global::ST.UI.Components.CustomButton
             nint intPtr = this.Pointer + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_moveFailedSound);
             nint fieldValue = *(nint*)intPtr;
             
-            return fieldValue == (nint) 0 ? null : new global::CriwareExtensions.SerializedSoundData(fieldValue);
+            return fieldValue == 0 ? null : new global::CriwareExtensions.SerializedSoundData(fieldValue);
         }
         
         set
@@ -406,7 +406,7 @@ public unsafe class CheckPointButton : global::ST.UI.Components.CustomButton
             nint intPtr = this.Pointer + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__checkPointButtonGroup);
             nint fieldValue = *(nint*)intPtr;
             
-            return fieldValue == (nint) 0 ? null : new global::ST.UI.Components.DynamicButtonGroup(fieldValue);
+            return fieldValue == 0 ? null : new global::ST.UI.Components.DynamicButtonGroup(fieldValue);
         }
         
         set
@@ -428,7 +428,7 @@ public unsafe class CheckPointButton : global::ST.UI.Components.CustomButton
             nint intPtr = this.Pointer + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__soundPlayer);
             nint fieldValue = *(nint*)intPtr;
             
-            return fieldValue == (nint) 0 ? null : new global::CriwareExtensions.SoundPlayer(fieldValue);
+            return fieldValue == 0 ? null : new global::CriwareExtensions.SoundPlayer(fieldValue);
         }
         
         set
@@ -550,7 +550,7 @@ public unsafe class CheckPointButton : global::ST.UI.Components.CustomButton
                 nint intPtr = this.Pointer + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this);
                 nint fieldValue = *(nint*)intPtr;
                 
-                return fieldValue == (nint) 0 ? null : new ST.Stage.FrameworksAndDrivers.CheckPointButton(fieldValue);
+                return fieldValue == 0 ? null : new ST.Stage.FrameworksAndDrivers.CheckPointButton(fieldValue);
             }
             
             set
@@ -657,7 +657,7 @@ public unsafe class CheckPointButton : global::ST.UI.Components.CustomButton
                 nint intPtr = this.Pointer + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this);
                 nint fieldValue = *(nint*)intPtr;
                 
-                return fieldValue == (nint) 0 ? null : new ST.Stage.FrameworksAndDrivers.CheckPointButton(fieldValue);
+                return fieldValue == 0 ? null : new ST.Stage.FrameworksAndDrivers.CheckPointButton(fieldValue);
             }
             
             set
@@ -766,7 +766,7 @@ public unsafe class CheckPointButton : global::ST.UI.Components.CustomButton
                 nint intPtr = this.Pointer + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this);
                 nint fieldValue = *(nint*)intPtr;
                 
-                return fieldValue == (nint) 0 ? null : new ST.Stage.FrameworksAndDrivers.CheckPointButton(fieldValue);
+                return fieldValue == 0 ? null : new ST.Stage.FrameworksAndDrivers.CheckPointButton(fieldValue);
             }
             
             set

@@ -118,7 +118,7 @@ public class CheckPointButtonPool : UniRx.Toolkit.ObjectPool<CheckPointButton>
         IntPtr intPtr;
         // The virtual method is resolved against this object first, so a native override is called
         // instead of the base slot.
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, NativeMethodInfoPtr_CreateInstance_Protected_Virtual_CheckPointButton_0), this.Pointer, (void**)null, out intPtr);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, NativeMethodInfoPtr_CreateInstance_Protected_Virtual_CheckPointButton_0), this.Pointer, null, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
         // A zero result means the native method returned null.
         if (intPtr2 == IntPtr.Zero)

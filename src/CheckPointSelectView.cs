@@ -66,7 +66,7 @@ public class CheckPointSelectView : Il2CppSystem.Object
         ptr[7] = (void*)IL2CPP.Il2CppObjectBaseToPtr(navigationProhibit);
         IntPtr intPtr;
         IL2CPP.il2cpp_runtime_invoke(CheckPointSelectView.NativeMethodInfoPtr__ctor_Public_Void_DynamicButtonGroup_ButtonGroup_GameObject_CheckPointButtonPool_InputActionAsset_IButtonToolTipFactory_SoundPlayer_NavigationProhibit_0, 
-		    IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
+		    IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
         // A native exception comes back through intPtr and is rethrown here as a managed
         // exception. Skipping this check would let a failed call look like a success.
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -83,7 +83,7 @@ public class CheckPointSelectView : Il2CppSystem.Object
         *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(checkPointDataList);
         IntPtr intPtr;
         IL2CPP.il2cpp_runtime_invoke(CheckPointSelectView.NativeMethodInfoPtr_Show_Public_Void_IReadOnlyList_1_CheckPointData_0, 
-			IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 
@@ -94,10 +94,10 @@ public class CheckPointSelectView : Il2CppSystem.Object
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         // Hide has no parameters, so the argument block is a null pointer rather than an empty
         // array.
-        void** ptr = (void**)(void*)null;
+        void** ptr = null;
         IntPtr intPtr;
         IL2CPP.il2cpp_runtime_invoke(CheckPointSelectView.NativeMethodInfoPtr_Hide_Public_Void_0, 
-			IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
     
@@ -156,9 +156,9 @@ public class CheckPointSelectView : Il2CppSystem.Object
         {
             // The field offset is looked up on every access rather than cached. The address is
             // this object's base pointer plus that offset.
-            IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) 
+            IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) 
                                      + (ulong)IL2CPP.il2cpp_field_get_offset(CheckPointSelectView.NativeFieldInfoPtr__checkPointButtonGroup));
-            IntPtr num = *(IntPtr*)(void*)intPtr;
+            IntPtr num = *(IntPtr*)intPtr;
             DynamicButtonGroup result;
             // A zero native reference is returned as null rather than as a wrapper around a zero
             // pointer.
@@ -182,7 +182,7 @@ public class CheckPointSelectView : Il2CppSystem.Object
             // A plain pointer write here could let the referenced object be collected or missed
             // while it is still in use.
             IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, 
-				(IntPtr)((byte*)(void*)intPtr + (ulong)IL2CPP.il2cpp_field_get_offset(CheckPointSelectView.NativeFieldInfoPtr__checkPointButtonGroup)), 
+				(IntPtr)((byte*)intPtr + (ulong)IL2CPP.il2cpp_field_get_offset(CheckPointSelectView.NativeFieldInfoPtr__checkPointButtonGroup)), 
                 IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
@@ -191,9 +191,9 @@ public class CheckPointSelectView : Il2CppSystem.Object
     {
         get
         {
-            IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) 
+            IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) 
                                      + (ulong)IL2CPP.il2cpp_field_get_offset(CheckPointSelectView.NativeFieldInfoPtr__checkPointView));
-            IntPtr num = *(IntPtr*)(void*)intPtr;
+            IntPtr num = *(IntPtr*)intPtr;
             GameObject result;
             if (num == (IntPtr)0)
             {
@@ -209,7 +209,7 @@ public class CheckPointSelectView : Il2CppSystem.Object
         {
             IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, 
-				(IntPtr)((byte*)(void*)intPtr + (ulong)IL2CPP.il2cpp_field_get_offset(CheckPointSelectView.NativeFieldInfoPtr__checkPointView)), 
+				(IntPtr)((byte*)intPtr + (ulong)IL2CPP.il2cpp_field_get_offset(CheckPointSelectView.NativeFieldInfoPtr__checkPointView)), 
                 IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
@@ -218,9 +218,9 @@ public class CheckPointSelectView : Il2CppSystem.Object
     {
         get
         {
-            IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) 
+            IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) 
                                      + (ulong)IL2CPP.il2cpp_field_get_offset(CheckPointSelectView.NativeFieldInfoPtr__buttonPool));
-            IntPtr num = *(IntPtr*)(void*)intPtr;
+            IntPtr num = *(IntPtr*)intPtr;
             CheckPointButtonPool result;
             if (num == (IntPtr)0)
             {
@@ -236,7 +236,7 @@ public class CheckPointSelectView : Il2CppSystem.Object
         {
             IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, 
-				(IntPtr)((byte*)(void*)intPtr + (ulong)IL2CPP.il2cpp_field_get_offset(CheckPointSelectView.NativeFieldInfoPtr__buttonPool)), 
+				(IntPtr)((byte*)intPtr + (ulong)IL2CPP.il2cpp_field_get_offset(CheckPointSelectView.NativeFieldInfoPtr__buttonPool)), 
                 IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
@@ -245,9 +245,9 @@ public class CheckPointSelectView : Il2CppSystem.Object
     {
         get
         {
-            IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) 
+            IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) 
                                      + (ulong)IL2CPP.il2cpp_field_get_offset(CheckPointSelectView.NativeFieldInfoPtr__previousButtonGroup));
-            IntPtr num = *(IntPtr*)(void*)intPtr;
+            IntPtr num = *(IntPtr*)intPtr;
             ButtonGroup result;
             if (num == (IntPtr)0)
             {
@@ -263,7 +263,7 @@ public class CheckPointSelectView : Il2CppSystem.Object
         {
             IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, 
-				(IntPtr)((byte*)(void*)intPtr + (ulong)IL2CPP.il2cpp_field_get_offset(CheckPointSelectView.NativeFieldInfoPtr__previousButtonGroup)), 
+				(IntPtr)((byte*)intPtr + (ulong)IL2CPP.il2cpp_field_get_offset(CheckPointSelectView.NativeFieldInfoPtr__previousButtonGroup)), 
                 IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
@@ -272,9 +272,9 @@ public class CheckPointSelectView : Il2CppSystem.Object
     {
         get
         {
-            IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) 
+            IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) 
                                      + (ulong)IL2CPP.il2cpp_field_get_offset(CheckPointSelectView.NativeFieldInfoPtr__backButton));
-            IntPtr num = *(IntPtr*)(void*)intPtr;
+            IntPtr num = *(IntPtr*)intPtr;
             StageSelectWindowUI.CheckPointSelectViewBackButton result;
             if (num == (IntPtr)0)
             {
@@ -290,7 +290,7 @@ public class CheckPointSelectView : Il2CppSystem.Object
         {
             IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, 
-				(IntPtr)((byte*)(void*)intPtr + (ulong)IL2CPP.il2cpp_field_get_offset(CheckPointSelectView.NativeFieldInfoPtr__backButton)), 
+				(IntPtr)((byte*)intPtr + (ulong)IL2CPP.il2cpp_field_get_offset(CheckPointSelectView.NativeFieldInfoPtr__backButton)), 
                 IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
@@ -299,9 +299,9 @@ public class CheckPointSelectView : Il2CppSystem.Object
     {
         get
         {
-            IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) 
+            IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) 
                                      + (ulong)IL2CPP.il2cpp_field_get_offset(CheckPointSelectView.NativeFieldInfoPtr__checkPointSelectButtonUI));
-            IntPtr num = *(IntPtr*)(void*)intPtr;
+            IntPtr num = *(IntPtr*)intPtr;
             IButtonToolTipPresenter result;
             if (num == (IntPtr)0)
             {
@@ -317,7 +317,7 @@ public class CheckPointSelectView : Il2CppSystem.Object
         {
             IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, 
-				(IntPtr)((byte*)(void*)intPtr + (ulong)IL2CPP.il2cpp_field_get_offset(CheckPointSelectView.NativeFieldInfoPtr__checkPointSelectButtonUI)), 
+				(IntPtr)((byte*)intPtr + (ulong)IL2CPP.il2cpp_field_get_offset(CheckPointSelectView.NativeFieldInfoPtr__checkPointSelectButtonUI)), 
                 IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
@@ -326,9 +326,9 @@ public class CheckPointSelectView : Il2CppSystem.Object
     {
         get
         {
-            IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) 
+            IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) 
                                      + (ulong)IL2CPP.il2cpp_field_get_offset(CheckPointSelectView.NativeFieldInfoPtr__cancelButtonUI));
-            IntPtr num = *(IntPtr*)(void*)intPtr;
+            IntPtr num = *(IntPtr*)intPtr;
             IButtonToolTipPresenter result;
             if (num == (IntPtr)0)
             {
@@ -344,7 +344,7 @@ public class CheckPointSelectView : Il2CppSystem.Object
         {
             IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, 
-				(IntPtr)((byte*)(void*)intPtr + (ulong)IL2CPP.il2cpp_field_get_offset(CheckPointSelectView.NativeFieldInfoPtr__cancelButtonUI)), 
+				(IntPtr)((byte*)intPtr + (ulong)IL2CPP.il2cpp_field_get_offset(CheckPointSelectView.NativeFieldInfoPtr__cancelButtonUI)), 
                 IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
@@ -357,9 +357,9 @@ public class CheckPointSelectView : Il2CppSystem.Object
     {
         get
         {
-            IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) 
+            IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) 
                                      + (ulong)IL2CPP.il2cpp_field_get_offset(CheckPointSelectView.NativeFieldInfoPtr__checkPointButtons));
-            IntPtr num = *(IntPtr*)(void*)intPtr;
+            IntPtr num = *(IntPtr*)intPtr;
             Il2CppSystem.Collections.Generic.List<CheckPointButton> result;
             if (num == (IntPtr)0)
             {
@@ -375,7 +375,7 @@ public class CheckPointSelectView : Il2CppSystem.Object
         {
             IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, 
-				(IntPtr)((byte*)(void*)intPtr + (ulong)IL2CPP.il2cpp_field_get_offset(CheckPointSelectView.NativeFieldInfoPtr__checkPointButtons)), 
+				(IntPtr)((byte*)intPtr + (ulong)IL2CPP.il2cpp_field_get_offset(CheckPointSelectView.NativeFieldInfoPtr__checkPointButtons)), 
                 IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
@@ -388,15 +388,15 @@ public class CheckPointSelectView : Il2CppSystem.Object
     {
         get
         {
-            IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) 
+            IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) 
                                      + (ulong)IL2CPP.il2cpp_field_get_offset(CheckPointSelectView.NativeFieldInfoPtr__lastSelectedCheckPointId));
             // The returned value is a copy, so changing it does not change the field unless it is
             // assigned back.
-            return *(Il2CppSystem.Guid*)(void*)intPtr;
+            return *(Il2CppSystem.Guid*)intPtr;
         }
         set
         {
-            *(Il2CppSystem.Guid*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + 
+            *(Il2CppSystem.Guid*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + 
                                   (ulong)IL2CPP.il2cpp_field_get_offset(CheckPointSelectView.NativeFieldInfoPtr__lastSelectedCheckPointId)) = value;
         }
     }
@@ -424,7 +424,7 @@ public class CheckPointSelectView : Il2CppSystem.Object
             // The parameterless native constructor takes no argument block.
             void** ptr = null;
             IL2CPP.il2cpp_runtime_invoke(CheckPointSelectView.__c__DisplayClass10_0.NativeMethodInfoPtr__ctor_Public_Void_0, 
-                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
         
@@ -460,9 +460,9 @@ public class CheckPointSelectView : Il2CppSystem.Object
         {
             get
             {
-                IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) 
+                IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) 
                                          + (ulong)IL2CPP.il2cpp_field_get_offset(CheckPointSelectView.__c__DisplayClass10_0.NativeFieldInfoPtr___4__this));
-                IntPtr num = *(IntPtr*)(void*)intPtr;
+                IntPtr num = *(IntPtr*)intPtr;
                 CheckPointSelectView result;
                 if (num == (IntPtr)0)
                 {
@@ -478,7 +478,7 @@ public class CheckPointSelectView : Il2CppSystem.Object
             {
                 IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, 
-					(IntPtr)((byte*)(void*)intPtr + (ulong)IL2CPP.il2cpp_field_get_offset(CheckPointSelectView.__c__DisplayClass10_0.NativeFieldInfoPtr___4__this)), 
+					(IntPtr)((byte*)intPtr + (ulong)IL2CPP.il2cpp_field_get_offset(CheckPointSelectView.__c__DisplayClass10_0.NativeFieldInfoPtr___4__this)), 
                     IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
@@ -491,9 +491,9 @@ public class CheckPointSelectView : Il2CppSystem.Object
         {
             get
             {
-                IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) 
+                IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) 
                                          + (ulong)IL2CPP.il2cpp_field_get_offset(CheckPointSelectView.__c__DisplayClass10_0.NativeFieldInfoPtr_wantsSelectButton));
-                IntPtr num = *(IntPtr*)(void*)intPtr;
+                IntPtr num = *(IntPtr*)intPtr;
                 CheckPointButton result;
                 if (num == (IntPtr)0)
                 {
@@ -509,7 +509,7 @@ public class CheckPointSelectView : Il2CppSystem.Object
             {
                 IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, 
-					(IntPtr)((byte*)(void*)intPtr + (ulong)IL2CPP.il2cpp_field_get_offset(CheckPointSelectView.__c__DisplayClass10_0.NativeFieldInfoPtr_wantsSelectButton)), 
+					(IntPtr)((byte*)intPtr + (ulong)IL2CPP.il2cpp_field_get_offset(CheckPointSelectView.__c__DisplayClass10_0.NativeFieldInfoPtr_wantsSelectButton)), 
                     IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }

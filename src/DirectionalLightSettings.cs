@@ -36,14 +36,14 @@ public class DirectionalLightSettings : Il2CppSystem.Object
 			// The address is the object's base plus a field offset resolved at runtime, so no
 			// layout is fixed here. A wrapper without a native object throws before any memory is
 			// touched.
-			IntPtr fieldPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__color));
+			IntPtr fieldPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__color));
 			// Color is a struct, so this returns a copy. Changing it does not write back; assign
 			// the property instead.
-			return *(Color*)(void*)fieldPtr;
+			return *(Color*)fieldPtr;
 		}
 		set
 		{
-			*(Color*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__color)) = value;
+			*(Color*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__color)) = value;
 		}
 	}
 
@@ -51,12 +51,12 @@ public class DirectionalLightSettings : Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr fieldPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__intensity));
-			return *(float*)(void*)fieldPtr;
+			IntPtr fieldPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__intensity));
+			return *(float*)fieldPtr;
 		}
 		set
 		{
-			*(float*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__intensity)) = value;
+			*(float*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__intensity)) = value;
 		}
 	}
 
@@ -64,12 +64,12 @@ public class DirectionalLightSettings : Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr fieldPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__indirectMultiplier));
-			return *(float*)(void*)fieldPtr;
+			IntPtr fieldPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__indirectMultiplier));
+			return *(float*)fieldPtr;
 		}
 		set
 		{
-			*(float*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__indirectMultiplier)) = value;
+			*(float*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__indirectMultiplier)) = value;
 		}
 	}
 
@@ -77,12 +77,12 @@ public class DirectionalLightSettings : Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr fieldPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__shadowStrength));
-			return *(float*)(void*)fieldPtr;
+			IntPtr fieldPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__shadowStrength));
+			return *(float*)fieldPtr;
 		}
 		set
 		{
-			*(float*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__shadowStrength)) = value;
+			*(float*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__shadowStrength)) = value;
 		}
 	}
 
@@ -94,7 +94,7 @@ public class DirectionalLightSettings : Il2CppSystem.Object
 		IntPtr exc;
 		// The argument array is null because the native constructor takes no parameters.
 		void** ptr = default(void**);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
 		// A native exception is raised here as a managed one. Without this check, a failed
 		// constructor would go unnoticed.
 		Il2CppException.RaiseExceptionIfNecessary(exc);

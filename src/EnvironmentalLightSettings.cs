@@ -46,7 +46,7 @@ public class EnvironmentalLightSettings : Il2CppSystem.Object
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The native call returns a boxed Color, and unboxing and dereferencing it copies the
 			// value into managed memory.
-			return *(Color*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+			return *(Color*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
 	}
 
@@ -62,7 +62,7 @@ public class EnvironmentalLightSettings : Il2CppSystem.Object
 			IntPtr exc;
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_AmbientColor_Public_get_Color_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			return *(Color*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+			return *(Color*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
 	}
 
@@ -73,12 +73,12 @@ public class EnvironmentalLightSettings : Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr fieldPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__realtimeShadowColor));
-			return *(Color*)(void*)fieldPtr;
+			IntPtr fieldPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__realtimeShadowColor));
+			return *(Color*)fieldPtr;
 		}
 		set
 		{
-			*(Color*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__realtimeShadowColor)) = value;
+			*(Color*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__realtimeShadowColor)) = value;
 		}
 	}
 
@@ -87,12 +87,12 @@ public class EnvironmentalLightSettings : Il2CppSystem.Object
 		get
 		{
 			// This is a copy of the field; assign _ambientColor to change it.
-			IntPtr fieldPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__ambientColor));
-			return *(Color*)(void*)fieldPtr;
+			IntPtr fieldPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__ambientColor));
+			return *(Color*)fieldPtr;
 		}
 		set
 		{
-			*(Color*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__ambientColor)) = value;
+			*(Color*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__ambientColor)) = value;
 		}
 	}
 
@@ -118,7 +118,7 @@ public class EnvironmentalLightSettings : Il2CppSystem.Object
 		IntPtr exc;
 		// No arguments are passed, matching the parameterless native constructor.
 		void** ptr = default(void**);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 

@@ -47,7 +47,7 @@ public class GlobalLightSettings : ScriptableObject
         nint exception;
         // The allocation above does not run the native constructor, so it is invoked here. A
         // native exception is rethrown as a managed one.
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -109,7 +109,7 @@ public class GlobalLightSettings : ScriptableObject
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         nint exception;
-        nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateStageLightingData_Public_StageLightingData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+        nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateStageLightingData_Public_StageLightingData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         // Null when the native method returns no object.
         return result == 0 ? null : new StageLightingData(result);

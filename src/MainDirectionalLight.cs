@@ -30,9 +30,9 @@ public class MainDirectionalLight : MonoBehaviour
         get
         {
             // Reads the reference at the field's native offset; zero means unset and yields null.
-            nint num = *(nint*)((nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__lightingManager)));
+            nint num = *(nint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__lightingManager));
             // A fresh wrapper is built per read, so two reads are not the same managed object.
-            return (num == (nint)0) ? null : new LightingManager(num);
+            return num == 0 ? null : new LightingManager(num);
         }
         set
         {
@@ -46,9 +46,9 @@ public class MainDirectionalLight : MonoBehaviour
     {
         get
         {
-            nint num = *(nint*)((nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__light)));
+            nint num = *(nint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__light));
             // Same rules as _lightingManager: null when zero, a new wrapper per read.
-            return (num == (nint)0) ? null : new Light(num);
+            return num == 0 ? null : new Light(num);
         }
         set
         {

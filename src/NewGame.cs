@@ -67,8 +67,8 @@ public class NewGame : MonoBehaviour
         {
             // Field address is the object's base pointer plus the offset the runtime reports,
             // looked up again on every access.
-            IntPtr intPtr = (IntPtr)((byte*)(void*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NewGame.NativeFieldInfoPtr__saveFileAssistant));
-            IntPtr fieldValue = *(IntPtr*)((void*)intPtr);
+            IntPtr intPtr = (IntPtr)((byte*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NewGame.NativeFieldInfoPtr__saveFileAssistant));
+            IntPtr fieldValue = *(IntPtr*)intPtr;
             // An empty native slot reads as null. Otherwise a fresh wrapper is built on every
             // read, so two reads of the same field never return the same managed object.
             return (fieldValue != IntPtr.Zero) ? new ISaveFileAssistant(fieldValue) : null;
@@ -78,7 +78,7 @@ public class NewGame : MonoBehaviour
             IntPtr pointer = this.Pointer;
             // Stores through the GC write barrier so the native collector tracks the new
             // reference. Writing the pointer straight into the slot would bypass it.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((byte*)(void*)pointer + (int)IL2CPP.il2cpp_field_get_offset(NewGame.NativeFieldInfoPtr__saveFileAssistant)), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((byte*)pointer + (int)IL2CPP.il2cpp_field_get_offset(NewGame.NativeFieldInfoPtr__saveFileAssistant)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -86,14 +86,14 @@ public class NewGame : MonoBehaviour
     {
         get
         {
-            IntPtr intPtr = (IntPtr)((byte*)(void*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NewGame.NativeFieldInfoPtr__currentSaveData));
-            IntPtr fieldValue = *(IntPtr*)((void*)intPtr);
+            IntPtr intPtr = (IntPtr)((byte*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NewGame.NativeFieldInfoPtr__currentSaveData));
+            IntPtr fieldValue = *(IntPtr*)intPtr;
             return (fieldValue != IntPtr.Zero) ? new CurrentSaveData(fieldValue) : null;
         }
         set
         {
             IntPtr pointer = this.Pointer;
-            IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((byte*)(void*)pointer + (int)IL2CPP.il2cpp_field_get_offset(NewGame.NativeFieldInfoPtr__currentSaveData)), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((byte*)pointer + (int)IL2CPP.il2cpp_field_get_offset(NewGame.NativeFieldInfoPtr__currentSaveData)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -101,14 +101,14 @@ public class NewGame : MonoBehaviour
     {
         get
         {
-            IntPtr intPtr = (IntPtr)((byte*)(void*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NewGame.NativeFieldInfoPtr__stageInitializeInteractor));
-            IntPtr fieldValue = *(IntPtr*)((void*)intPtr);
+            IntPtr intPtr = (IntPtr)((byte*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NewGame.NativeFieldInfoPtr__stageInitializeInteractor));
+            IntPtr fieldValue = *(IntPtr*)intPtr;
             return (fieldValue != IntPtr.Zero) ? new StageInitializeInteractor(fieldValue) : null;
         }
         set
         {
             IntPtr pointer = this.Pointer;
-            IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((byte*)(void*)pointer + (int)IL2CPP.il2cpp_field_get_offset(NewGame.NativeFieldInfoPtr__stageInitializeInteractor)), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((byte*)pointer + (int)IL2CPP.il2cpp_field_get_offset(NewGame.NativeFieldInfoPtr__stageInitializeInteractor)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -116,14 +116,14 @@ public class NewGame : MonoBehaviour
     {
         get
         {
-            IntPtr intPtr = (IntPtr)((byte*)(void*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NewGame.NativeFieldInfoPtr__gameTimeSaver));
-            IntPtr fieldValue = *(IntPtr*)((void*)intPtr);
+            IntPtr intPtr = (IntPtr)((byte*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NewGame.NativeFieldInfoPtr__gameTimeSaver));
+            IntPtr fieldValue = *(IntPtr*)intPtr;
             return (fieldValue != IntPtr.Zero) ? new IGameTimeSaver(fieldValue) : null;
         }
         set
         {
             IntPtr pointer = this.Pointer;
-            IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((byte*)(void*)pointer + (int)IL2CPP.il2cpp_field_get_offset(NewGame.NativeFieldInfoPtr__gameTimeSaver)), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((byte*)pointer + (int)IL2CPP.il2cpp_field_get_offset(NewGame.NativeFieldInfoPtr__gameTimeSaver)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -131,14 +131,14 @@ public class NewGame : MonoBehaviour
     {
         get
         {
-            IntPtr intPtr = (IntPtr)((byte*)(void*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NewGame.NativeFieldInfoPtr__specialStageInformation));
-            IntPtr fieldValue = *(IntPtr*)((void*)intPtr);
+            IntPtr intPtr = (IntPtr)((byte*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NewGame.NativeFieldInfoPtr__specialStageInformation));
+            IntPtr fieldValue = *(IntPtr*)intPtr;
             return (fieldValue != IntPtr.Zero) ? new StageBase(fieldValue) : null;
         }
         set
         {
             IntPtr pointer = this.Pointer;
-            IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((byte*)(void*)pointer + (int)IL2CPP.il2cpp_field_get_offset(NewGame.NativeFieldInfoPtr__specialStageInformation)), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((byte*)pointer + (int)IL2CPP.il2cpp_field_get_offset(NewGame.NativeFieldInfoPtr__specialStageInformation)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -146,14 +146,14 @@ public class NewGame : MonoBehaviour
     {
         get
         {
-            IntPtr intPtr = (IntPtr)((byte*)(void*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NewGame.NativeFieldInfoPtr__stageRepository));
-            IntPtr fieldValue = *(IntPtr*)((void*)intPtr);
+            IntPtr intPtr = (IntPtr)((byte*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NewGame.NativeFieldInfoPtr__stageRepository));
+            IntPtr fieldValue = *(IntPtr*)intPtr;
             return (fieldValue != IntPtr.Zero) ? new IStageRepository(fieldValue) : null;
         }
         set
         {
             IntPtr pointer = this.Pointer;
-            IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((byte*)(void*)pointer + (int)IL2CPP.il2cpp_field_get_offset(NewGame.NativeFieldInfoPtr__stageRepository)), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((byte*)pointer + (int)IL2CPP.il2cpp_field_get_offset(NewGame.NativeFieldInfoPtr__stageRepository)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -161,14 +161,14 @@ public class NewGame : MonoBehaviour
     {
         get
         {
-            IntPtr intPtr = (IntPtr)((byte*)(void*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NewGame.NativeFieldInfoPtr__saveDataInitializer));
-            IntPtr fieldValue = *(IntPtr*)((void*)intPtr);
+            IntPtr intPtr = (IntPtr)((byte*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NewGame.NativeFieldInfoPtr__saveDataInitializer));
+            IntPtr fieldValue = *(IntPtr*)intPtr;
             return (fieldValue != IntPtr.Zero) ? new ISaveDataInitializer(fieldValue) : null;
         }
         set
         {
             IntPtr pointer = this.Pointer;
-            IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((byte*)(void*)pointer + (int)IL2CPP.il2cpp_field_get_offset(NewGame.NativeFieldInfoPtr__saveDataInitializer)), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((byte*)pointer + (int)IL2CPP.il2cpp_field_get_offset(NewGame.NativeFieldInfoPtr__saveDataInitializer)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -176,14 +176,14 @@ public class NewGame : MonoBehaviour
     {
         get
         {
-            IntPtr intPtr = (IntPtr)((byte*)(void*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NewGame.NativeFieldInfoPtr__uiButton));
-            IntPtr fieldValue = *(IntPtr*)((void*)intPtr);
+            IntPtr intPtr = (IntPtr)((byte*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NewGame.NativeFieldInfoPtr__uiButton));
+            IntPtr fieldValue = *(IntPtr*)intPtr;
             return (fieldValue != IntPtr.Zero) ? new UIButton(fieldValue) : null;
         }
         set
         {
             IntPtr pointer = this.Pointer;
-            IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((byte*)(void*)pointer + (int)IL2CPP.il2cpp_field_get_offset(NewGame.NativeFieldInfoPtr__uiButton)), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((byte*)pointer + (int)IL2CPP.il2cpp_field_get_offset(NewGame.NativeFieldInfoPtr__uiButton)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -191,14 +191,14 @@ public class NewGame : MonoBehaviour
     {
         get
         {
-            IntPtr intPtr = (IntPtr)((byte*)(void*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NewGame.NativeFieldInfoPtr__unityAction));
-            IntPtr fieldValue = *(IntPtr*)((void*)intPtr);
+            IntPtr intPtr = (IntPtr)((byte*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NewGame.NativeFieldInfoPtr__unityAction));
+            IntPtr fieldValue = *(IntPtr*)intPtr;
             return (fieldValue != IntPtr.Zero) ? new UnityAction(fieldValue) : null;
         }
         set
         {
             IntPtr pointer = this.Pointer;
-            IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((byte*)(void*)pointer + (int)IL2CPP.il2cpp_field_get_offset(NewGame.NativeFieldInfoPtr__unityAction)), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((byte*)pointer + (int)IL2CPP.il2cpp_field_get_offset(NewGame.NativeFieldInfoPtr__unityAction)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 

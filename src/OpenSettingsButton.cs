@@ -78,7 +78,7 @@ namespace ST.Stage.FrameworksAndDrivers
                 // to null, and each read builds a new wrapper, so two reads need not be the same
                 // managed instance.
                 IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(OpenSettingsButton.NativeFieldInfoPtr_settingsView);
-                IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+                IntPtr intPtr2 = *(IntPtr*)intPtr;
                 return (intPtr2 == IntPtr.Zero) ? null : new UIView(intPtr2);
             }
             set
@@ -87,7 +87,7 @@ namespace ST.Stage.FrameworksAndDrivers
                 // Goes through the GC write barrier so the collector sees the new reference; a
                 // plain pointer store would bypass it. A null value stores zero and clears the
                 // field.
-                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((void*)intPtr) + (int)IL2CPP.il2cpp_field_get_offset(OpenSettingsButton.NativeFieldInfoPtr_settingsView), IL2CPP.Il2CppObjectBaseToPtr(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(OpenSettingsButton.NativeFieldInfoPtr_settingsView), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
         public unsafe GameObject settingsButtonGroup
@@ -95,13 +95,13 @@ namespace ST.Stage.FrameworksAndDrivers
             get
             {
                 IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(OpenSettingsButton.NativeFieldInfoPtr_settingsButtonGroup);
-                IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+                IntPtr intPtr2 = *(IntPtr*)intPtr;
                 return (intPtr2 == IntPtr.Zero) ? null : new GameObject(intPtr2);
             }
             set
             {
                 IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((void*)intPtr) + (int)IL2CPP.il2cpp_field_get_offset(OpenSettingsButton.NativeFieldInfoPtr_settingsButtonGroup), IL2CPP.Il2CppObjectBaseToPtr(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(OpenSettingsButton.NativeFieldInfoPtr_settingsButtonGroup), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
         [CallerCount(0)]
@@ -114,20 +114,20 @@ namespace ST.Stage.FrameworksAndDrivers
             IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(OpenSettingsButton.NativeMethodInfoPtr__OnMainMenuButtonClicked_b__3_0_Private_Boolean_0, obj, (void**)intPtr2, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             // The native bool comes back boxed, so it has to be unboxed before it is read.
-            return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr3);
+            return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr3);
         }
         public unsafe GameObject mainMenuButtonGroup
         {
             get
             {
                 IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(OpenSettingsButton.NativeFieldInfoPtr_mainMenuButtonGroup);
-                IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+                IntPtr intPtr2 = *(IntPtr*)intPtr;
                 return (intPtr2 == IntPtr.Zero) ? null : new GameObject(intPtr2);
             }
             set
             {
                 IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((void*)intPtr) + (int)IL2CPP.il2cpp_field_get_offset(OpenSettingsButton.NativeFieldInfoPtr_mainMenuButtonGroup), IL2CPP.Il2CppObjectBaseToPtr(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(OpenSettingsButton.NativeFieldInfoPtr_mainMenuButtonGroup), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -199,11 +199,11 @@ namespace ST.Stage.FrameworksAndDrivers
                 {
                     // A plain int field is read and written in place; it needs no write barrier
                     // because it holds no reference.
-                    return *(int*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(OpenSettingsButton._OnMainMenuButtonClicked_d__3.NativeFieldInfoPtr___1__state));
+                    return *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(OpenSettingsButton._OnMainMenuButtonClicked_d__3.NativeFieldInfoPtr___1__state));
                 }
                 set
                 {
-                    *(int*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(OpenSettingsButton._OnMainMenuButtonClicked_d__3.NativeFieldInfoPtr___1__state)) = value;
+                    *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(OpenSettingsButton._OnMainMenuButtonClicked_d__3.NativeFieldInfoPtr___1__state)) = value;
                 }
             }
             public unsafe AsyncVoidMethodBuilder __t__builder
@@ -221,13 +221,13 @@ namespace ST.Stage.FrameworksAndDrivers
                 get
                 {
                     IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(OpenSettingsButton._OnMainMenuButtonClicked_d__3.NativeFieldInfoPtr___4__this);
-                    IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+                    IntPtr intPtr2 = *(IntPtr*)intPtr;
                     return (intPtr2 == IntPtr.Zero) ? null : new OpenSettingsButton(intPtr2);
                 }
                 set
                 {
                     IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                    IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((void*)intPtr) + (int)IL2CPP.il2cpp_field_get_offset(OpenSettingsButton._OnMainMenuButtonClicked_d__3.NativeFieldInfoPtr___4__this), IL2CPP.Il2CppObjectBaseToPtr(value));
+                    IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(OpenSettingsButton._OnMainMenuButtonClicked_d__3.NativeFieldInfoPtr___4__this), IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
             public unsafe IButtonGroup _group_5__2
@@ -235,13 +235,13 @@ namespace ST.Stage.FrameworksAndDrivers
                 get
                 {
                     IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(OpenSettingsButton._OnMainMenuButtonClicked_d__3.NativeFieldInfoPtr__group_5__2);
-                    IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+                    IntPtr intPtr2 = *(IntPtr*)intPtr;
                     return (intPtr2 == IntPtr.Zero) ? null : new IButtonGroup(intPtr2);
                 }
                 set
                 {
                     IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                    IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((void*)intPtr) + (int)IL2CPP.il2cpp_field_get_offset(OpenSettingsButton._OnMainMenuButtonClicked_d__3.NativeFieldInfoPtr__group_5__2), IL2CPP.Il2CppObjectBaseToPtr(value));
+                    IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(OpenSettingsButton._OnMainMenuButtonClicked_d__3.NativeFieldInfoPtr__group_5__2), IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
             public unsafe UniTask.Awaiter __u__1

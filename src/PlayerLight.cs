@@ -37,8 +37,8 @@ public class PlayerLight : MonoBehaviour
     {
         get
         {
-            IntPtr intPtr = (IntPtr)((byte*)(void*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(PlayerLight.NativeFieldInfoPtr__lightingManager));
-            IntPtr fieldValue = *(IntPtr*)((void*)intPtr);
+            IntPtr intPtr = (IntPtr)((byte*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(PlayerLight.NativeFieldInfoPtr__lightingManager));
+            IntPtr fieldValue = *(IntPtr*)intPtr;
             // A zero slot yields null. Otherwise a new wrapper is built on each read, so reads are
             // never the same managed object.
             return (fieldValue != IntPtr.Zero) ? new LightingManager(fieldValue) : null;
@@ -47,7 +47,7 @@ public class PlayerLight : MonoBehaviour
         {
             IntPtr pointer = this.Pointer;
             // Written through the GC write barrier so the native collector sees the new reference.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((byte*)(void*)pointer + (int)IL2CPP.il2cpp_field_get_offset(PlayerLight.NativeFieldInfoPtr__lightingManager)), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((byte*)pointer + (int)IL2CPP.il2cpp_field_get_offset(PlayerLight.NativeFieldInfoPtr__lightingManager)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -55,14 +55,14 @@ public class PlayerLight : MonoBehaviour
     {
         get
         {
-            IntPtr intPtr = (IntPtr)((byte*)(void*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(PlayerLight.NativeFieldInfoPtr__light));
-            IntPtr fieldValue = *(IntPtr*)((void*)intPtr);
+            IntPtr intPtr = (IntPtr)((byte*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(PlayerLight.NativeFieldInfoPtr__light));
+            IntPtr fieldValue = *(IntPtr*)intPtr;
             return (fieldValue != IntPtr.Zero) ? new Light(fieldValue) : null;
         }
         set
         {
             IntPtr pointer = this.Pointer;
-            IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((byte*)(void*)pointer + (int)IL2CPP.il2cpp_field_get_offset(PlayerLight.NativeFieldInfoPtr__light)), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((byte*)pointer + (int)IL2CPP.il2cpp_field_get_offset(PlayerLight.NativeFieldInfoPtr__light)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 

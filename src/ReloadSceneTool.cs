@@ -69,8 +69,8 @@ namespace ST.Stage.FrameworksAndDrivers
 			get
 			{
 				// Reads the raw reference stored at the field's offset inside the native object.
-				IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ReloadSceneTool.NativeFieldInfoPtr__reloadSceneUseCase));
-				IntPtr intPtr2 = *(IntPtr*)((void*)intPtr);
+				IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ReloadSceneTool.NativeFieldInfoPtr__reloadSceneUseCase));
+				IntPtr intPtr2 = *(IntPtr*)intPtr;
 				// A zero pointer maps to null. Otherwise every read builds a new wrapper, so two
 				// reads are not reference-equal.
 				return (intPtr2 == IntPtr.Zero) ? null : new IReloadSceneUseCase(intPtr2);
@@ -80,7 +80,7 @@ namespace ST.Stage.FrameworksAndDrivers
 				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				// The store goes through the GC write barrier so the collector sees the new
 				// reference. A plain pointer write would bypass it.
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(ReloadSceneTool.NativeFieldInfoPtr__reloadSceneUseCase)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(ReloadSceneTool.NativeFieldInfoPtr__reloadSceneUseCase)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 

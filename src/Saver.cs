@@ -93,8 +93,8 @@ namespace ST.Stage.FrameworksAndDrivers
 			{
 				// Native object address plus the field's offset gives the location of the stored
 				// reference.
-				IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Saver.NativeFieldInfoPtr__currentSaveData));
-				IntPtr intPtr2 = *(IntPtr*)((void*)intPtr);
+				IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Saver.NativeFieldInfoPtr__currentSaveData));
+				IntPtr intPtr2 = *(IntPtr*)intPtr;
 				// A zero reference yields null. Any other value gets a fresh wrapper on each read,
 				// so compare by value rather than by reference.
 				return (intPtr2 == IntPtr.Zero) ? null : new CurrentSaveData(intPtr2);
@@ -104,7 +104,7 @@ namespace ST.Stage.FrameworksAndDrivers
 				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				// Writing through the GC write barrier keeps the collector aware of the new
 				// reference held by the native object.
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(Saver.NativeFieldInfoPtr__currentSaveData)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(Saver.NativeFieldInfoPtr__currentSaveData)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -112,14 +112,14 @@ namespace ST.Stage.FrameworksAndDrivers
 		{
 			get
 			{
-				IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Saver.NativeFieldInfoPtr__lastStageSaver));
-				IntPtr intPtr2 = *(IntPtr*)((void*)intPtr);
+				IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Saver.NativeFieldInfoPtr__lastStageSaver));
+				IntPtr intPtr2 = *(IntPtr*)intPtr;
 				return (intPtr2 == IntPtr.Zero) ? null : new ILastStageSaver(intPtr2);
 			}
 			set
 			{
 				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(Saver.NativeFieldInfoPtr__lastStageSaver)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(Saver.NativeFieldInfoPtr__lastStageSaver)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -127,14 +127,14 @@ namespace ST.Stage.FrameworksAndDrivers
 		{
 			get
 			{
-				IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Saver.NativeFieldInfoPtr__saveScope));
-				IntPtr intPtr2 = *(IntPtr*)((void*)intPtr);
+				IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Saver.NativeFieldInfoPtr__saveScope));
+				IntPtr intPtr2 = *(IntPtr*)intPtr;
 				return (intPtr2 == IntPtr.Zero) ? null : new ISaveScope(intPtr2);
 			}
 			set
 			{
 				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(Saver.NativeFieldInfoPtr__saveScope)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(Saver.NativeFieldInfoPtr__saveScope)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -142,14 +142,14 @@ namespace ST.Stage.FrameworksAndDrivers
 		{
 			get
 			{
-				IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Saver.NativeFieldInfoPtr__stageDataCache));
-				IntPtr intPtr2 = *(IntPtr*)((void*)intPtr);
+				IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Saver.NativeFieldInfoPtr__stageDataCache));
+				IntPtr intPtr2 = *(IntPtr*)intPtr;
 				return (intPtr2 == IntPtr.Zero) ? null : new IStageDataCache(intPtr2);
 			}
 			set
 			{
 				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(Saver.NativeFieldInfoPtr__stageDataCache)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(Saver.NativeFieldInfoPtr__stageDataCache)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -157,14 +157,14 @@ namespace ST.Stage.FrameworksAndDrivers
 		{
 			get
 			{
-				IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Saver.NativeFieldInfoPtr__permanentStageData));
-				IntPtr intPtr2 = *(IntPtr*)((void*)intPtr);
+				IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Saver.NativeFieldInfoPtr__permanentStageData));
+				IntPtr intPtr2 = *(IntPtr*)intPtr;
 				return (intPtr2 == IntPtr.Zero) ? null : new IPermanentStageData(intPtr2);
 			}
 			set
 			{
 				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(Saver.NativeFieldInfoPtr__permanentStageData)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(Saver.NativeFieldInfoPtr__permanentStageData)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -172,14 +172,14 @@ namespace ST.Stage.FrameworksAndDrivers
 		{
 			get
 			{
-				IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Saver.NativeFieldInfoPtr__gameTimeSaver));
-				IntPtr intPtr2 = *(IntPtr*)((void*)intPtr);
+				IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Saver.NativeFieldInfoPtr__gameTimeSaver));
+				IntPtr intPtr2 = *(IntPtr*)intPtr;
 				return (intPtr2 == IntPtr.Zero) ? null : new IGameTimeSaver(intPtr2);
 			}
 			set
 			{
 				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(Saver.NativeFieldInfoPtr__gameTimeSaver)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(Saver.NativeFieldInfoPtr__gameTimeSaver)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -187,14 +187,14 @@ namespace ST.Stage.FrameworksAndDrivers
 		{
 			get
 			{
-				IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Saver.NativeFieldInfoPtr__checkPointGateway));
-				IntPtr intPtr2 = *(IntPtr*)((void*)intPtr);
+				IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Saver.NativeFieldInfoPtr__checkPointGateway));
+				IntPtr intPtr2 = *(IntPtr*)intPtr;
 				return (intPtr2 == IntPtr.Zero) ? null : new ICheckPointGateway(intPtr2);
 			}
 			set
 			{
 				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(Saver.NativeFieldInfoPtr__checkPointGateway)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(Saver.NativeFieldInfoPtr__checkPointGateway)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -202,14 +202,14 @@ namespace ST.Stage.FrameworksAndDrivers
 		{
 			get
 			{
-				IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Saver.NativeFieldInfoPtr__itemSaver));
-				IntPtr intPtr2 = *(IntPtr*)((void*)intPtr);
+				IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Saver.NativeFieldInfoPtr__itemSaver));
+				IntPtr intPtr2 = *(IntPtr*)intPtr;
 				return (intPtr2 == IntPtr.Zero) ? null : new IItemSaver(intPtr2);
 			}
 			set
 			{
 				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(Saver.NativeFieldInfoPtr__itemSaver)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(Saver.NativeFieldInfoPtr__itemSaver)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -221,8 +221,8 @@ namespace ST.Stage.FrameworksAndDrivers
 		{
 			get
 			{
-				IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Saver.NativeFieldInfoPtr__itemShortcutLoader));
-				IntPtr intPtr2 = *(IntPtr*)((void*)intPtr);
+				IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Saver.NativeFieldInfoPtr__itemShortcutLoader));
+				IntPtr intPtr2 = *(IntPtr*)intPtr;
 				// Same rule as the other fields: zero maps to null, otherwise a new wrapper on
 				// each read.
 				return (intPtr2 == IntPtr.Zero) ? null : new IItemShortcutSaver(intPtr2);
@@ -230,7 +230,7 @@ namespace ST.Stage.FrameworksAndDrivers
 			set
 			{
 				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(Saver.NativeFieldInfoPtr__itemShortcutLoader)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(Saver.NativeFieldInfoPtr__itemShortcutLoader)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 

@@ -28,8 +28,8 @@ public class SceneTransitionTool(
 	{
 		get
 		{
-			IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(SceneTransitionTool.NativeFieldInfoPtr__sceneTransition));
-			IntPtr valuePointer = *(IntPtr*)(void*)fieldAddress;
+			IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SceneTransitionTool.NativeFieldInfoPtr__sceneTransition));
+			IntPtr valuePointer = *(IntPtr*)fieldAddress;
 			ST.Scenes.ApplicationBusinessRules.ISceneTransition result;
 			// A zero pointer means the native field is unset and maps to null rather than to a
 			// wrapper around address zero.
@@ -45,10 +45,10 @@ public class SceneTransitionTool(
 		}
 		set
 		{
-			IntPtr objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+			IntPtr objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// Stores go through the GC write barrier, not a raw pointer write, so the native
 			// collector sees the new reference. Assigning null writes a zero pointer.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(objectPointer, (IntPtr)((byte*)(void*)objectPointer + (int)IL2CPP.il2cpp_field_get_offset(SceneTransitionTool.NativeFieldInfoPtr__sceneTransition)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(objectPointer, (IntPtr)((byte*)objectPointer + (int)IL2CPP.il2cpp_field_get_offset(SceneTransitionTool.NativeFieldInfoPtr__sceneTransition)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 	
@@ -59,8 +59,8 @@ public class SceneTransitionTool(
 		IntPtr exception;
 		// Argument block for the native call: one slot per parameter, in declaration order.
 		IntPtr* array = stackalloc IntPtr[1];
-		array[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)sceneTransition);
-		IL2CPP.il2cpp_runtime_invoke(SceneTransitionTool.NativeMethodInfoPtr__ctor_Public_Void_ISceneTransition_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)array, out exception);
+		array[0] = IL2CPP.Il2CppObjectBaseToPtr(sceneTransition);
+		IL2CPP.il2cpp_runtime_invoke(SceneTransitionTool.NativeMethodInfoPtr__ctor_Public_Void_ISceneTransition_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, out exception);
 		// Rethrows any native exception as a managed one before the constructor returns.
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
@@ -71,15 +71,15 @@ public class SceneTransitionTool(
 	{
 		// Throws early if this wrapper has no native object behind it, before any arguments are
 		// marshalled.
-		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exception;
 		IntPtr* array = stackalloc IntPtr[2];
-		array[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)sceneNames);
-		array[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)action);
+		array[0] = IL2CPP.Il2CppObjectBaseToPtr(sceneNames);
+		array[1] = IL2CPP.Il2CppObjectBaseToPtr(action);
 		// Always binds the overload that takes only the scene names and the callback. The
 		// GameObject/Vector3 overload is resolved in the static constructor but is not wrapped
 		// here.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(SceneTransitionTool.NativeMethodInfoPtr_Transition_Public_Virtual_Final_New_UniTask_List_1_String_Action_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)array, out exception);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(SceneTransitionTool.NativeMethodInfoPtr_Transition_Public_Virtual_Final_New_UniTask_List_1_String_Action_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		// Wraps the native task handle returned by the call.
 		return new UniTask(intPtr);

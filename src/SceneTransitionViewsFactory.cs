@@ -24,8 +24,8 @@ public class SceneTransitionViewsFactory(
 	{
 		get
 		{
-			IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(SceneTransitionViewsFactory.NativeFieldInfoPtr__currentSceneContainerFinder));
-			IntPtr valuePointer = *(IntPtr*)(void*)fieldAddress;
+			IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SceneTransitionViewsFactory.NativeFieldInfoPtr__currentSceneContainerFinder));
+			IntPtr valuePointer = *(IntPtr*)fieldAddress;
 			ST.Scenes.ApplicationBusinessRules.ICurrentSceneContainerFinder result;
 			if (valuePointer == IntPtr.Zero)
 			{
@@ -39,10 +39,10 @@ public class SceneTransitionViewsFactory(
 		}
 		set
 		{
-			IntPtr objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+			IntPtr objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// Written through the GC write barrier so the native collector tracks the stored
 			// reference.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(objectPointer, (IntPtr)((byte*)(void*)objectPointer + (int)IL2CPP.il2cpp_field_get_offset(SceneTransitionViewsFactory.NativeFieldInfoPtr__currentSceneContainerFinder)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(objectPointer, (IntPtr)((byte*)objectPointer + (int)IL2CPP.il2cpp_field_get_offset(SceneTransitionViewsFactory.NativeFieldInfoPtr__currentSceneContainerFinder)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 	
@@ -54,8 +54,8 @@ public class SceneTransitionViewsFactory(
 	{
 		get
 		{
-			IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(SceneTransitionViewsFactory.NativeFieldInfoPtr__container));
-			IntPtr valuePointer = *(IntPtr*)(void*)fieldAddress;
+			IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SceneTransitionViewsFactory.NativeFieldInfoPtr__container));
+			IntPtr valuePointer = *(IntPtr*)fieldAddress;
 			ST.Scenes.ApplicationBusinessRules.ICustomContainer result;
 			if (valuePointer == IntPtr.Zero)
 			{
@@ -69,9 +69,9 @@ public class SceneTransitionViewsFactory(
 		}
 		set
 		{
-			IntPtr objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+			IntPtr objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// Same barrier-based store; null writes a zero pointer.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(objectPointer, (IntPtr)((byte*)(void*)objectPointer + (int)IL2CPP.il2cpp_field_get_offset(SceneTransitionViewsFactory.NativeFieldInfoPtr__container)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(objectPointer, (IntPtr)((byte*)objectPointer + (int)IL2CPP.il2cpp_field_get_offset(SceneTransitionViewsFactory.NativeFieldInfoPtr__container)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 	
@@ -81,8 +81,8 @@ public class SceneTransitionViewsFactory(
 	{
 		IntPtr exception;
 		IntPtr* array = stackalloc IntPtr[1];
-		array[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)currentSceneContainerFinder);
-		IL2CPP.il2cpp_runtime_invoke(SceneTransitionViewsFactory.NativeMethodInfoPtr__ctor_Public_Void_ICurrentSceneContainerFinder_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)array, out exception);
+		array[0] = IL2CPP.Il2CppObjectBaseToPtr(currentSceneContainerFinder);
+		IL2CPP.il2cpp_runtime_invoke(SceneTransitionViewsFactory.NativeMethodInfoPtr__ctor_Public_Void_ICurrentSceneContainerFinder_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 	
@@ -92,11 +92,11 @@ public class SceneTransitionViewsFactory(
 	{
 		// Fails fast on a wrapper whose native object is gone. The pointer is fetched again for
 		// the call itself.
-		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exception;
 		// The method takes no parameters, so a null argument block is passed.
 		void** array = null;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(SceneTransitionViewsFactory.NativeMethodInfoPtr_Request_Public_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), array, out exception);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(SceneTransitionViewsFactory.NativeMethodInfoPtr_Request_Public_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), array, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		// The native call returns a boxed bool, and it is unboxed here. A null return would
 		// dereference an invalid address, so the native method must always return a value.
@@ -107,10 +107,10 @@ public class SceneTransitionViewsFactory(
 	[CachedScanResults(MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L, RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 846284, XrefRangeEnd = 846288)]
 	public virtual unsafe IItemArrangement GetItemArrangement()
 	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exception;
 		void** array = null;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(SceneTransitionViewsFactory.NativeMethodInfoPtr_GetItemArrangement_Public_Virtual_Final_New_IItemArrangement_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), array, out exception);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(SceneTransitionViewsFactory.NativeMethodInfoPtr_GetItemArrangement_Public_Virtual_Final_New_IItemArrangement_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), array, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		IItemArrangement result;
 		// A zero result maps to null instead of a wrapper over address zero.
@@ -134,10 +134,10 @@ public class SceneTransitionViewsFactory(
 	[CachedScanResults(MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L, RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 846288, XrefRangeEnd = 846296)]
 	public virtual unsafe T Resolve<T>()
 	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exception;
 		void** array = null;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(SceneTransitionViewsFactory.MethodInfoStoreGeneric_Resolve_Public_Virtual_Final_New_T_0<T>.Pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), array, out exception);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(SceneTransitionViewsFactory.MethodInfoStoreGeneric_Resolve_Public_Virtual_Final_New_T_0<T>.Pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), array, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		// Converts the returned native pointer into T, so T must be a type the interop layer can
 		// marshal.

@@ -12,7 +12,7 @@ namespace ST.Stage.FrameworksAndDrivers.Repository
     {
         [CallerCountAttribute(56)]
         [CachedScanResultsAttribute(RefRangeStart = 91214, RefRangeEnd = 91270, XrefRangeStart = 91214, XrefRangeEnd = 91270, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-        public unsafe AllStageManager() : this(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new((global::System.IntPtr) global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::ST.Stage.FrameworksAndDrivers.Repository.AllStageManager>.NativeClassPtr))
+        public unsafe AllStageManager() : this(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::ST.Stage.FrameworksAndDrivers.Repository.AllStageManager>.NativeClassPtr))
             {
                 // The object is allocated by the base call; this runs the native constructor on
                 // it, and any native exception is rethrown here.

@@ -32,7 +32,7 @@ namespace ST.Stage.FrameworksAndDrivers.Repository
                 // A zero result becomes null instead of a wrapper around nothing. Each call
                 // returns a new wrapper over the same native list, so reference equality between
                 // two reads is not guaranteed.
-                return mem == IntPtr.Zero ? (Il2CppSystem.Collections.Generic.List<System.String>) null : new Il2CppSystem.Collections.Generic.List<System.String>(mem);
+                return mem == IntPtr.Zero ? null : new Il2CppSystem.Collections.Generic.List<System.String>(mem);
             }
         }
 
@@ -47,7 +47,7 @@ namespace ST.Stage.FrameworksAndDrivers.Repository
             {
                 var mem = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_PlayerPrefab_Public_get_GameObject_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out var exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
-                return mem == IntPtr.Zero ? (UnityEngine.GameObject) null : new UnityEngine.GameObject(mem);
+                return mem == IntPtr.Zero ? null : new UnityEngine.GameObject(mem);
             }
         }
 
@@ -76,7 +76,7 @@ namespace ST.Stage.FrameworksAndDrivers.Repository
             {
                 var mem = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_StagePositions_Public_get_List_1_StageBase_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out var exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
-                return mem == IntPtr.Zero ? (Il2CppSystem.Collections.Generic.List<ST.Stages.ABR.StageBase>) null : new Il2CppSystem.Collections.Generic.List<ST.Stages.ABR.StageBase>(mem);
+                return mem == IntPtr.Zero ? null : new Il2CppSystem.Collections.Generic.List<ST.Stages.ABR.StageBase>(mem);
             }
         }
 
@@ -118,7 +118,7 @@ namespace ST.Stage.FrameworksAndDrivers.Repository
             {
                 var mem = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_StageMusic_Public_get_SerializedSoundData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out var exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
-                return mem == IntPtr.Zero ? (CriwareExtensions.SerializedSoundData) null : new CriwareExtensions.SerializedSoundData(mem);
+                return mem == IntPtr.Zero ? null : new CriwareExtensions.SerializedSoundData(mem);
             }
         }
 
@@ -132,7 +132,7 @@ namespace ST.Stage.FrameworksAndDrivers.Repository
             {
                 var mem = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_GlobalLightSettings_Public_get_GlobalLightSettings_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out var exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
-                return mem == IntPtr.Zero ? (ST.Stage.FrameworksAndDrivers.GlobalLightSettings) null : new ST.Stage.FrameworksAndDrivers.GlobalLightSettings(mem);
+                return mem == IntPtr.Zero ? null : new ST.Stage.FrameworksAndDrivers.GlobalLightSettings(mem);
             }
         }
 
@@ -190,7 +190,7 @@ namespace ST.Stage.FrameworksAndDrivers.Repository
             {
                 // Field reads go to object base plus the offset reported by the runtime. This
                 // bypasses the native property getter and any logic it runs.
-                var ptr = (IntPtr) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__stageName));
+                var ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__stageName);
                 return IL2CPP.Il2CppStringToManaged(*(IntPtr*) ptr);
             }
 
@@ -208,7 +208,7 @@ namespace ST.Stage.FrameworksAndDrivers.Repository
         {
             get
             {
-                var ptr = (IntPtr) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__stageText));
+                var ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__stageText);
                 return IL2CPP.Il2CppStringToManaged(*(IntPtr*) ptr);
             }
 
@@ -223,7 +223,7 @@ namespace ST.Stage.FrameworksAndDrivers.Repository
         {
             get
             {
-                var ptr = (IntPtr) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__isMainMission));
+                var ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__isMainMission);
                 return *(System.Boolean*) ptr;
             }
 
@@ -237,11 +237,11 @@ namespace ST.Stage.FrameworksAndDrivers.Repository
         {
             get
             {
-                var ptr = (IntPtr) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__playerPrefab));
+                var ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__playerPrefab);
                 // A zero pointer means the field is unset. It is returned as null instead of
                 // wrapping it, so callers can test for null.
                 var mem = *(IntPtr*) ptr;
-                return mem == IntPtr.Zero ? (UnityEngine.GameObject) null : new UnityEngine.GameObject(mem);
+                return mem == IntPtr.Zero ? null : new UnityEngine.GameObject(mem);
             }
 
             set
@@ -257,9 +257,9 @@ namespace ST.Stage.FrameworksAndDrivers.Repository
         {
             get
             {
-                var ptr = (IntPtr) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__sceneNames));
+                var ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__sceneNames);
                 var mem = *(IntPtr*) ptr;
-                return mem == IntPtr.Zero ? (Il2CppSystem.Collections.Generic.List<System.String>) null : new Il2CppSystem.Collections.Generic.List<System.String>(mem);
+                return mem == IntPtr.Zero ? null : new Il2CppSystem.Collections.Generic.List<System.String>(mem);
             }
 
             set
@@ -273,9 +273,9 @@ namespace ST.Stage.FrameworksAndDrivers.Repository
         {
             get
             {
-                var ptr = (IntPtr) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__stagePositions));
+                var ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__stagePositions);
                 var mem = *(IntPtr*) ptr;
-                return mem == IntPtr.Zero ? (Il2CppSystem.Collections.Generic.List<ST.Stages.ABR.StageBase>) null : new Il2CppSystem.Collections.Generic.List<ST.Stages.ABR.StageBase>(mem);
+                return mem == IntPtr.Zero ? null : new Il2CppSystem.Collections.Generic.List<ST.Stages.ABR.StageBase>(mem);
             }
 
             set
@@ -293,7 +293,7 @@ namespace ST.Stage.FrameworksAndDrivers.Repository
         {
             get
             {
-                var ptr = (IntPtr) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__stageId));
+                var ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__stageId);
                 return IL2CPP.Il2CppStringToManaged(*(IntPtr*) ptr);
             }
 
@@ -308,9 +308,9 @@ namespace ST.Stage.FrameworksAndDrivers.Repository
         {
             get
             {
-                var ptr = (IntPtr) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__globalLightSettings));
+                var ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__globalLightSettings);
                 var mem = *(IntPtr*) ptr;
-                return mem == IntPtr.Zero ? (ST.Stage.FrameworksAndDrivers.GlobalLightSettings) null : new ST.Stage.FrameworksAndDrivers.GlobalLightSettings(mem);
+                return mem == IntPtr.Zero ? null : new ST.Stage.FrameworksAndDrivers.GlobalLightSettings(mem);
             }
 
             set
@@ -324,9 +324,9 @@ namespace ST.Stage.FrameworksAndDrivers.Repository
         {
             get
             {
-                var ptr = (IntPtr) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__stageMusic));
+                var ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__stageMusic);
                 var mem = *(IntPtr*) ptr;
-                return mem == IntPtr.Zero ? (CriwareExtensions.SerializedSoundData) null : new CriwareExtensions.SerializedSoundData(mem);
+                return mem == IntPtr.Zero ? null : new CriwareExtensions.SerializedSoundData(mem);
             }
 
             set

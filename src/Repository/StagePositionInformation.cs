@@ -63,13 +63,13 @@ namespace ST.Stage.FrameworksAndDrivers.Repository
                 IntPtr exception;
                 // Resolved through the object's vtable, so a subclass override of the getter runs
                 // instead of this class's implementation.
-                IntPtr return_value_pointer = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Guid_Public_Virtual_get_Guid_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ((void**)null), out exception);
+                IntPtr return_value_pointer = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Guid_Public_Virtual_get_Guid_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
                 // A native exception is rethrown here as a managed one, so the return pointer is
                 // never read after a failure.
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 // The struct comes back boxed. Unboxing and dereferencing copies it out, so
                 // changing the result does not change the checkpoint.
-                return *(Il2CppSystem.Guid*)(void*)IL2CPP.il2cpp_object_unbox(return_value_pointer);
+                return *(Il2CppSystem.Guid*)IL2CPP.il2cpp_object_unbox(return_value_pointer);
             }
         }
         
@@ -82,9 +82,9 @@ namespace ST.Stage.FrameworksAndDrivers.Repository
                 IntPtr exception;
                 // Invoked directly rather than through the vtable, so this class's getter runs
                 // even on subclass instances.
-                IntPtr return_value_pointer = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Position_Public_get_Vector3_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ((void**)null), out exception);
+                IntPtr return_value_pointer = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Position_Public_get_Vector3_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
-                return *(UnityEngine.Vector3*)(void*)IL2CPP.il2cpp_object_unbox(return_value_pointer);
+                return *(UnityEngine.Vector3*)IL2CPP.il2cpp_object_unbox(return_value_pointer);
             }
         }
         
@@ -96,7 +96,7 @@ namespace ST.Stage.FrameworksAndDrivers.Repository
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exception;
-                IntPtr return_value_pointer = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_StageInformation_Public_get_StageInformation_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ((void**)null), out exception);
+                IntPtr return_value_pointer = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_StageInformation_Public_get_StageInformation_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 // A zero pointer maps to null. Otherwise each read builds a new wrapper, so two
                 // reads are not reference-equal even for the same native object.
@@ -112,7 +112,7 @@ namespace ST.Stage.FrameworksAndDrivers.Repository
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exception;
-                IntPtr return_value_pointer = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CheckPointName_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ((void**)null), out exception);
+                IntPtr return_value_pointer = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CheckPointName_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 // Returns a managed copy of the native string. Later changes to the native field
                 // are not reflected in it.
@@ -128,7 +128,7 @@ namespace ST.Stage.FrameworksAndDrivers.Repository
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exception;
-                IntPtr return_value_pointer = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_StageImage_Public_get_Sprite_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ((void**)null), out exception);
+                IntPtr return_value_pointer = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_StageImage_Public_get_Sprite_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 return return_value_pointer == IntPtr.Zero ? null : new UnityEngine.Sprite(return_value_pointer);
             }
@@ -141,7 +141,7 @@ namespace ST.Stage.FrameworksAndDrivers.Repository
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception;
             // Nothing is returned, so the exception check is the only sign of failure.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Reset_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ((void**)null), out exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Reset_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
@@ -152,7 +152,7 @@ namespace ST.Stage.FrameworksAndDrivers.Repository
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception;
             // Dispatched virtually so that subclasses supply their own transition data.
-            IntPtr return_value_pointer = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetStageTransitionData_Public_Virtual_StageTransitionData_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ((void**)null), out exception);
+            IntPtr return_value_pointer = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetStageTransitionData_Public_Virtual_StageTransitionData_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // A zero pointer from the native side maps to null, so callers must handle a missing
             // result.
@@ -166,7 +166,7 @@ namespace ST.Stage.FrameworksAndDrivers.Repository
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception;
             // Dispatched virtually so that subclasses report their own status.
-            IntPtr return_value_pointer = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetStageStatus_Public_Virtual_StageStatus_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ((void**)null), out exception);
+            IntPtr return_value_pointer = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetStageStatus_Public_Virtual_StageStatus_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             return return_value_pointer == IntPtr.Zero ? null : new ST.Stage.ApplicationBusinessRules.StageStatus(return_value_pointer);
         }
@@ -177,7 +177,7 @@ namespace ST.Stage.FrameworksAndDrivers.Repository
         : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<StagePositionInformation>.NativeClassPtr))
         {
             IntPtr exception;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ((void**)null), out exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
@@ -223,8 +223,8 @@ namespace ST.Stage.FrameworksAndDrivers.Repository
         {
             // Raw field access at the native offset bypasses the Position getter and any logic it
             // has. A Vector3 is copied in both directions.
-            get => *(UnityEngine.Vector3*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__position));
-            set => *(UnityEngine.Vector3*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__position)) = value;
+            get => *(UnityEngine.Vector3*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__position));
+            set => *(UnityEngine.Vector3*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__position)) = value;
         }
         
         public unsafe StageInformation _stageInformation
@@ -233,7 +233,7 @@ namespace ST.Stage.FrameworksAndDrivers.Repository
             {
                 // The field holds a native reference, so a zero value is reported as null rather
                 // than as a wrapper around nothing.
-                IntPtr field_value = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__stageInformation));
+                IntPtr field_value = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__stageInformation));
                 return field_value == IntPtr.Zero ? null : new StageInformation(field_value);
             }
             set
@@ -243,20 +243,20 @@ namespace ST.Stage.FrameworksAndDrivers.Repository
                 // the new reference. A plain store could let the referenced object be collected.
                 // Here the value is converted without the not-null check, so a null value can be
                 // stored.
-                IL2CPP.il2cpp_gc_wbarrier_set_field(object_pointer, (IntPtr)((byte*)(void*)object_pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__stageInformation)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(object_pointer, (IntPtr)((byte*)object_pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__stageInformation)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
         
         public unsafe string _checkPointName
         {
             // Copies the native string into a managed string on every read.
-            get => IL2CPP.Il2CppStringToManaged(*(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__checkPointName)));
+            get => IL2CPP.Il2CppStringToManaged(*(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__checkPointName)));
             set
             {
                 IntPtr object_pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 // The managed string is converted to a new native string before storing, again
                 // through the write barrier.
-                IL2CPP.il2cpp_gc_wbarrier_set_field(object_pointer, (IntPtr)((byte*)(void*)object_pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__checkPointName)), IL2CPP.ManagedStringToIl2Cpp(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(object_pointer, (IntPtr)((byte*)object_pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__checkPointName)), IL2CPP.ManagedStringToIl2Cpp(value));
             }
         }
         
@@ -264,13 +264,13 @@ namespace ST.Stage.FrameworksAndDrivers.Repository
         {
             get
             {
-                IntPtr field_value = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__stageImage));
+                IntPtr field_value = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__stageImage));
                 return field_value == IntPtr.Zero ? null : new UnityEngine.Sprite(field_value);
             }
             set
             {
                 IntPtr object_pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IL2CPP.il2cpp_gc_wbarrier_set_field(object_pointer, (IntPtr)((byte*)(void*)object_pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__stageImage)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(object_pointer, (IntPtr)((byte*)object_pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__stageImage)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
         
@@ -280,11 +280,11 @@ namespace ST.Stage.FrameworksAndDrivers.Repository
         /// </summary>
         public unsafe string _guid
         {
-            get => IL2CPP.Il2CppStringToManaged(*(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__guid)));
+            get => IL2CPP.Il2CppStringToManaged(*(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__guid)));
             set
             {
                 IntPtr object_pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IL2CPP.il2cpp_gc_wbarrier_set_field(object_pointer, (IntPtr)((byte*)(void*)object_pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__guid)), IL2CPP.ManagedStringToIl2Cpp(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(object_pointer, (IntPtr)((byte*)object_pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__guid)), IL2CPP.ManagedStringToIl2Cpp(value));
             }
         }
         
@@ -294,21 +294,21 @@ namespace ST.Stage.FrameworksAndDrivers.Repository
         /// </summary>
         public unsafe bool _overrideLighting
         {
-            get => *(bool*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__overrideLighting));
-            set => *(bool*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__overrideLighting)) = value;
+            get => *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__overrideLighting));
+            set => *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__overrideLighting)) = value;
         }
         
         public unsafe ST.Stage.FrameworksAndDrivers.GlobalLightSettings _globalLightSettings
         {
             get
             {
-                IntPtr field_value = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__globalLightSettings));
+                IntPtr field_value = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__globalLightSettings));
                 return field_value == IntPtr.Zero ? null : new ST.Stage.FrameworksAndDrivers.GlobalLightSettings(field_value);
             }
             set
             {
                 IntPtr object_pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IL2CPP.il2cpp_gc_wbarrier_set_field(object_pointer, (IntPtr)((byte*)(void*)object_pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__globalLightSettings)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(object_pointer, (IntPtr)((byte*)object_pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__globalLightSettings)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
         
@@ -318,8 +318,8 @@ namespace ST.Stage.FrameworksAndDrivers.Repository
         /// </summary>
         public unsafe bool _doesOverrideStageMusic
         {
-            get => *(bool*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__doesOverrideStageMusic));
-            set => *(bool*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__doesOverrideStageMusic)) = value;
+            get => *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__doesOverrideStageMusic));
+            set => *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__doesOverrideStageMusic)) = value;
         }
         
         public unsafe CriwareExtensions.SerializedSoundData _overrideStageMusic
@@ -327,13 +327,13 @@ namespace ST.Stage.FrameworksAndDrivers.Repository
             get
             {
                 // Sound data lives in a separate native object, so a zero field reads as null.
-                IntPtr field_value = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__overrideStageMusic));
+                IntPtr field_value = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__overrideStageMusic));
                 return field_value == IntPtr.Zero ? null : new CriwareExtensions.SerializedSoundData(field_value);
             }
             set
             {
                 IntPtr object_pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IL2CPP.il2cpp_gc_wbarrier_set_field(object_pointer, (IntPtr)((byte*)(void*)object_pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__overrideStageMusic)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(object_pointer, (IntPtr)((byte*)object_pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__overrideStageMusic)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
     }

@@ -33,7 +33,7 @@ namespace ST.Stage.FrameworksAndDrivers.Repository
             // Writes go through the runtime's write barrier so the native garbage collector sees
             // the new reference; a plain pointer store could let the dictionary be collected or
             // moved without notice. Passing null stores a zero pointer.
-            set => IL2CPP.il2cpp_gc_wbarrier_set_field(this.Pointer, (nint)((nint)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__stageStatusMap)), value != null ? ((Il2CppObjectBase)value).Pointer : (nint)0);
+            set => IL2CPP.il2cpp_gc_wbarrier_set_field(this.Pointer, this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__stageStatusMap), value != null ? value.Pointer : 0);
         }
 
         /// <summary>
@@ -47,7 +47,7 @@ namespace ST.Stage.FrameworksAndDrivers.Repository
                 nint num2 = *(nint*)num;
                 return (!(num2 == 0)) ? new ST.Save.ApplicationBusinessRules.CurrentSaveData(num2) : null;
             }
-            set => IL2CPP.il2cpp_gc_wbarrier_set_field(this.Pointer, (nint)((nint)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__currentSaveData)), value != null ? ((Il2CppObjectBase)value).Pointer : (nint)0);
+            set => IL2CPP.il2cpp_gc_wbarrier_set_field(this.Pointer, this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__currentSaveData), value != null ? value.Pointer : 0);
         }
 
         /// <summary>
@@ -65,7 +65,7 @@ namespace ST.Stage.FrameworksAndDrivers.Repository
             }
             // Setting converts the managed string to a new native string and stores its pointer in
             // the static field.
-            set => IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_StageStatusPath, (void*)(nint)IL2CPP.ManagedStringToIl2Cpp(value));
+            set => IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_StageStatusPath, (void*)IL2CPP.ManagedStringToIl2Cpp(value));
         }
 
         [System.Serializable]
@@ -100,7 +100,7 @@ namespace ST.Stage.FrameworksAndDrivers.Repository
                     IL2CPP.il2cpp_field_static_get_value(Lambdas.NativeFieldInfoPtr_Instance, (void*)(&value));
                     return value != 0 ? new Lambdas(value) : null;
                 }
-                set => IL2CPP.il2cpp_field_static_set_value(Lambdas.NativeFieldInfoPtr_Instance, (void*)(nint)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+                set => IL2CPP.il2cpp_field_static_set_value(Lambdas.NativeFieldInfoPtr_Instance, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
             }
 
             /// <summary>
@@ -115,7 +115,7 @@ namespace ST.Stage.FrameworksAndDrivers.Repository
                     IL2CPP.il2cpp_field_static_get_value(Lambdas.NativeFieldInfoPtr_StageIdSelector, (void*)(&value));
                     return value != 0 ? new Func<SerializableStageStatus, Guid>(value) : null;
                 }
-                set => IL2CPP.il2cpp_field_static_set_value(Lambdas.NativeFieldInfoPtr_StageIdSelector, (void*)(nint)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+                set => IL2CPP.il2cpp_field_static_set_value(Lambdas.NativeFieldInfoPtr_StageIdSelector, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
             }
 
             public static unsafe Func<SerializableStageStatus, StageOpenStatus> OpenStatusSelector
@@ -126,7 +126,7 @@ namespace ST.Stage.FrameworksAndDrivers.Repository
                     IL2CPP.il2cpp_field_static_get_value(Lambdas.NativeFieldInfoPtr_OpenStatusSelector, (void*)(&value));
                     return value != 0 ? new Func<SerializableStageStatus, StageOpenStatus>(value) : null;
                 }
-                set => IL2CPP.il2cpp_field_static_set_value(Lambdas.NativeFieldInfoPtr_OpenStatusSelector, (void*)(nint)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+                set => IL2CPP.il2cpp_field_static_set_value(Lambdas.NativeFieldInfoPtr_OpenStatusSelector, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
             }
 
             /// <summary>
@@ -140,7 +140,7 @@ namespace ST.Stage.FrameworksAndDrivers.Repository
                     IL2CPP.il2cpp_field_static_get_value(Lambdas.NativeFieldInfoPtr_SerializableSelector, (void*)(&value));
                     return value != 0 ? new Func<KeyValuePair<Guid, StageOpenStatus>, SerializableStageStatus>(value) : null;
                 }
-                set => IL2CPP.il2cpp_field_static_set_value(Lambdas.NativeFieldInfoPtr_SerializableSelector, (void*)(nint)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+                set => IL2CPP.il2cpp_field_static_set_value(Lambdas.NativeFieldInfoPtr_SerializableSelector, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
             }
 
             [CallerCount(1864)]
@@ -148,11 +148,11 @@ namespace ST.Stage.FrameworksAndDrivers.Repository
             public unsafe Lambdas()
                 : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Lambdas>.NativeClassPtr))
             {
-                nint num;
-                IL2CPP.il2cpp_runtime_invoke(Lambdas.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, out num);
+                nint exc;
+                IL2CPP.il2cpp_runtime_invoke(Lambdas.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
                 // Any exception thrown natively is raised here as a managed exception, so a failed
                 // call never returns as if it had worked.
-                Il2CppException.RaiseExceptionIfNecessary(num);
+                Il2CppException.RaiseExceptionIfNecessary(exc);
             }
 
             [CallerCount(0)]
@@ -160,42 +160,42 @@ namespace ST.Stage.FrameworksAndDrivers.Repository
             public unsafe Guid SelectStageId(SerializableStageStatus s)
             {
                 // Fails early on a wrapper with no native object, before any argument is built.
-                IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
-                nint num;
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                nint exc;
                 nint* ptr = stackalloc nint[1];
-                *ptr = s == null ? (nint)0 : (nint)((Il2CppObjectBase)s).Pointer;
-                nint num2 = IL2CPP.il2cpp_runtime_invoke(Lambdas.NativeMethodInfoPtr_SelectStageId, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, out num);
-                Il2CppException.RaiseExceptionIfNecessary(num);
+                *ptr = s == null ? 0 : s.Pointer;
+                nint result = IL2CPP.il2cpp_runtime_invoke(Lambdas.NativeMethodInfoPtr_SelectStageId, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+                Il2CppException.RaiseExceptionIfNecessary(exc);
                 // The native call returns the Guid boxed, so the value is copied out of the box
                 // and a null return here would not be checked first.
-                return *(Guid*)(nint)IL2CPP.il2cpp_object_unbox(num2);
+                return *(Guid*)IL2CPP.il2cpp_object_unbox(result);
             }
 
             [CallerCount(0)]
             [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 847139, XrefRangeEnd = 847143, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
             public unsafe StageOpenStatus SelectOpenStatus(SerializableStageStatus s)
             {
-                IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
-                nint num;
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                nint exc;
                 nint* ptr = stackalloc nint[1];
-                *ptr = s == null ? (nint)0 : (nint)((Il2CppObjectBase)s).Pointer;
-                nint num2 = IL2CPP.il2cpp_runtime_invoke(Lambdas.NativeMethodInfoPtr_SelectOpenStatus, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, out num);
-                Il2CppException.RaiseExceptionIfNecessary(num);
+                *ptr = s == null ? 0 : s.Pointer;
+                nint result = IL2CPP.il2cpp_runtime_invoke(Lambdas.NativeMethodInfoPtr_SelectOpenStatus, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+                Il2CppException.RaiseExceptionIfNecessary(exc);
                 // A zero result is returned as null instead of a wrapper.
-                return num2 != 0 ? new StageOpenStatus(num2) : null;
+                return result != 0 ? new StageOpenStatus(result) : null;
             }
 
             [CallerCount(0)]
             [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 847143, XrefRangeEnd = 847159, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
             public unsafe SerializableStageStatus ToSerializable(KeyValuePair<Guid, StageOpenStatus> p)
             {
-                IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
-                nint num;
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                nint exc;
                 nint* ptr = stackalloc nint[1];
-                *ptr = (nint)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)p));
-                nint num2 = IL2CPP.il2cpp_runtime_invoke(Lambdas.NativeMethodInfoPtr_ToSerializable, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, out num);
-                Il2CppException.RaiseExceptionIfNecessary(num);
-                return num2 != 0 ? new SerializableStageStatus(num2) : null;
+                *ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(p));
+                nint result = IL2CPP.il2cpp_runtime_invoke(Lambdas.NativeMethodInfoPtr_ToSerializable, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+                Il2CppException.RaiseExceptionIfNecessary(exc);
+                return result != 0 ? new SerializableStageStatus(result) : null;
             }
 
             static Lambdas()
@@ -248,33 +248,33 @@ namespace ST.Stage.FrameworksAndDrivers.Repository
         public unsafe StageStatusRepository(ST.Save.ApplicationBusinessRules.CurrentSaveData currentSaveData)
             : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<StageStatusRepository>.NativeClassPtr))
         {
-            nint num;
+            nint exc;
             nint* ptr = stackalloc nint[1];
-            *ptr = (nint)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)currentSaveData);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_CurrentSaveData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, out num);
-            Il2CppException.RaiseExceptionIfNecessary(num);
+            *ptr = IL2CPP.Il2CppObjectBaseToPtr(currentSaveData);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_CurrentSaveData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
         [CallerCount(1)]
         [CachedScanResults(RefRangeStart = 847218, RefRangeEnd = 847219, XrefRangeStart = 847169, XrefRangeEnd = 847218, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public virtual unsafe void Load()
         {
-            IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
-            nint num;
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            nint exc;
             nint* ptr = null;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Load_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, out num);
-            Il2CppException.RaiseExceptionIfNecessary(num);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Load_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
         [CallerCount(1)]
         [CachedScanResults(RefRangeStart = 847259, RefRangeEnd = 847260, XrefRangeStart = 847224, XrefRangeEnd = 847259, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public virtual unsafe void SaveStatus()
         {
-            IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
-            nint num;
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            nint exc;
             nint* ptr = null;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SaveStatus_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, out num);
-            Il2CppException.RaiseExceptionIfNecessary(num);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SaveStatus_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
         static StageStatusRepository()

@@ -63,7 +63,7 @@ public class OneWayWarpPoint : MonoBehaviour
 			get
 			{
 				byte* safePointerUnsafe = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr intPtr = *(IntPtr*)(void*)(safePointerUnsafe + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this));
+				IntPtr intPtr = *(IntPtr*)(safePointerUnsafe + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this));
 				return intPtr == IntPtr.Zero ? null : new OneWayWarpPoint(intPtr);
 			}
 			set
@@ -78,7 +78,7 @@ public class OneWayWarpPoint : MonoBehaviour
 			get
 			{
 				byte* safePointerUnsafe = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr intPtr = *(IntPtr*)(void*)(safePointerUnsafe + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_other));
+				IntPtr intPtr = *(IntPtr*)(safePointerUnsafe + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_other));
 				return intPtr == IntPtr.Zero ? null : new Collider(intPtr);
 			}
 			set
@@ -171,7 +171,7 @@ public class OneWayWarpPoint : MonoBehaviour
 		get
 		{
 			byte* safePointerUnsafe = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = *(IntPtr*)(void*)(safePointerUnsafe + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__targetPosition));
+			IntPtr intPtr = *(IntPtr*)(safePointerUnsafe + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__targetPosition));
 			// Returns null for a zero pointer. Otherwise each read builds a new wrapper, so two
 			// reads can be different managed objects for the same native one.
 			return intPtr == IntPtr.Zero ? null : new Transform(intPtr);
@@ -204,7 +204,7 @@ public class OneWayWarpPoint : MonoBehaviour
 		get
 		{
 			byte* safePointerUnsafe = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = *(IntPtr*)(void*)(safePointerUnsafe + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__warpPlayerCore));
+			IntPtr intPtr = *(IntPtr*)(safePointerUnsafe + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__warpPlayerCore));
 			return intPtr == IntPtr.Zero ? null : new WarpPlayerCore(intPtr);
 		}
 		set
@@ -231,7 +231,7 @@ public class OneWayWarpPoint : MonoBehaviour
 		get
 		{
 			byte* safePointerUnsafe = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = *(IntPtr*)(void*)(safePointerUnsafe + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__lighting));
+			IntPtr intPtr = *(IntPtr*)(safePointerUnsafe + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__lighting));
 			return intPtr == IntPtr.Zero ? null : new GlobalLightSettings(intPtr);
 		}
 		set
@@ -246,7 +246,7 @@ public class OneWayWarpPoint : MonoBehaviour
 		get
 		{
 			byte* safePointerUnsafe = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = *(IntPtr*)(void*)(safePointerUnsafe + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__lightingManager));
+			IntPtr intPtr = *(IntPtr*)(safePointerUnsafe + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__lightingManager));
 			return intPtr == IntPtr.Zero ? null : new ST.Stage.ApplicationBusinessRules.LightingManager(intPtr);
 		}
 		set
