@@ -44,7 +44,7 @@ namespace ST.Stages.ABR
         {
             IntPtr exception;
             // il2cpp_object_new only allocates, so the native constructor is invoked here.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -55,7 +55,7 @@ namespace ST.Stages.ABR
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exception;
                 // Dispatched through the object's class, so a derived asset's getter runs.
-                IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Guid_Public_Virtual_Guid_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Guid_Public_Virtual_Guid_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 // The Guid comes back boxed; unboxing and dereferencing copies it out.
                 return *(Il2CppSystem.Guid*)IL2CPP.il2cpp_object_unbox(result);
@@ -66,7 +66,7 @@ namespace ST.Stages.ABR
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception;
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetStageTransitionData_Public_Virtual_StageTransitionData_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetStageTransitionData_Public_Virtual_StageTransitionData_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             return result == IntPtr.Zero ? null : new ST.Stage.ApplicationBusinessRules.StageTransitionData(result);
         }
@@ -75,7 +75,7 @@ namespace ST.Stages.ABR
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception;
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetStageStatus_Public_Virtual_StageStatus_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetStageStatus_Public_Virtual_StageStatus_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             return result == IntPtr.Zero ? null : new ST.Stage.ApplicationBusinessRules.StageStatus(result);
         }
