@@ -99,27 +99,27 @@ public class CheckPointButtonPool : UniRx.Toolkit.ObjectPool<CheckPointButton>
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 846489, XrefRangeEnd = 846495, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public unsafe CheckPointButtonPool(Zenject.DiContainer diContainer, CheckPointButton checkPointButtonPrefab, UnityEngine.Transform parentTransform) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<CheckPointButtonPool>.NativeClassPtr))
     {
-        IntPtr intPtr;
+        IntPtr exc;
         // Argument order must match the native signature: container, prefab, transform.
         IntPtr* ptr = stackalloc IntPtr[3];
         ptr[0] = ((diContainer != null) ? diContainer.Pointer : IntPtr.Zero);
         ptr[1] = ((checkPointButtonPrefab != null) ? checkPointButtonPrefab.Pointer : IntPtr.Zero);
         ptr[2] = ((parentTransform != null) ? parentTransform.Pointer : IntPtr.Zero);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_DiContainer_CheckPointButton_Transform_0, this.Pointer, (void**)ptr, out intPtr);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_DiContainer_CheckPointButton_Transform_0, this.Pointer, (void**)ptr, out exc);
         // A native exception is rethrown here as a managed one, so a failed constructor never
         // returns quietly.
-        Il2CppException.RaiseExceptionIfNecessary(intPtr);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 846495, XrefRangeEnd = 846499, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public unsafe override CheckPointButton CreateInstance()
     {
-        IntPtr intPtr;
+        IntPtr exc;
         // The virtual method is resolved against this object first, so a native override is called
         // instead of the base slot.
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, NativeMethodInfoPtr_CreateInstance_Protected_Virtual_CheckPointButton_0), this.Pointer, null, out intPtr);
-        Il2CppException.RaiseExceptionIfNecessary(intPtr);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, NativeMethodInfoPtr_CreateInstance_Protected_Virtual_CheckPointButton_0), this.Pointer, null, out exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
         // A zero result means the native method returned null.
         if (intPtr2 == IntPtr.Zero)
         {

@@ -64,12 +64,12 @@ public class CheckPointSelectView : Il2CppSystem.Object
         ptr[5] = (void*)IL2CPP.Il2CppObjectBaseToPtr(buttonHelperManager);
         ptr[6] = (void*)IL2CPP.Il2CppObjectBaseToPtr(soundPlayer);
         ptr[7] = (void*)IL2CPP.Il2CppObjectBaseToPtr(navigationProhibit);
-        IntPtr intPtr;
+        IntPtr exc;
         IL2CPP.il2cpp_runtime_invoke(CheckPointSelectView.NativeMethodInfoPtr__ctor_Public_Void_DynamicButtonGroup_ButtonGroup_GameObject_CheckPointButtonPool_InputActionAsset_IButtonToolTipFactory_SoundPlayer_NavigationProhibit_0, 
-		    IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
-        // A native exception comes back through intPtr and is rethrown here as a managed
+		    IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
+        // A native exception comes back through exc and is rethrown here as a managed
         // exception. Skipping this check would let a failed call look like a success.
-        Il2CppException.RaiseExceptionIfNecessary(intPtr);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
     [CallerCount(0)]
@@ -81,10 +81,10 @@ public class CheckPointSelectView : Il2CppSystem.Object
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         void** ptr = stackalloc void*[1];
         *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(checkPointDataList);
-        IntPtr intPtr;
+        IntPtr exc;
         IL2CPP.il2cpp_runtime_invoke(CheckPointSelectView.NativeMethodInfoPtr_Show_Public_Void_IReadOnlyList_1_CheckPointData_0, 
-			IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
-        Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
     [CallerCount(1)]
@@ -95,10 +95,10 @@ public class CheckPointSelectView : Il2CppSystem.Object
         // Hide has no parameters, so the argument block is a null pointer rather than an empty
         // array.
         void** ptr = null;
-        IntPtr intPtr;
+        IntPtr exc;
         IL2CPP.il2cpp_runtime_invoke(CheckPointSelectView.NativeMethodInfoPtr_Hide_Public_Void_0, 
-			IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
-        Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
     }
     
     static CheckPointSelectView()
@@ -420,12 +420,12 @@ public class CheckPointSelectView : Il2CppSystem.Object
         [CachedScanResults(RefRangeStart = 725, RefRangeEnd = 2589, XrefRangeStart = 725, XrefRangeEnd = 2589, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe __c__DisplayClass10_0() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<CheckPointSelectView.__c__DisplayClass10_0>.NativeClassPtr))
         {
-            IntPtr intPtr;
+            IntPtr exc;
             // The parameterless native constructor takes no argument block.
             void** ptr = null;
             IL2CPP.il2cpp_runtime_invoke(CheckPointSelectView.__c__DisplayClass10_0.NativeMethodInfoPtr__ctor_Public_Void_0, 
-                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
         }
         
         static __c__DisplayClass10_0()

@@ -28,15 +28,15 @@ namespace ST.Stage.FrameworksAndDrivers
             // The result is discarded; the call only throws early when this wrapper holds no
             // native object.
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr;
+            IntPtr exc;
             IntPtr* intPtr2 = null;
             // Resolving through the object's own vtable lets a native subclass override run, where
             // invoking the base handle directly would not. The argument array is null because the
             // method takes no parameters.
-            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), OpenSettingsButton.NativeMethodInfoPtr_OnMainMenuButtonClicked_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), OpenSettingsButton.NativeMethodInfoPtr_OnMainMenuButtonClicked_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out exc);
             // A native exception comes back through the out pointer and is rethrown here as a
             // managed one; if it were ignored, failures would pass silently.
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
         }
         /// <summary>
         /// Wraps an object that already exists natively. The native constructor is not run again.
@@ -48,10 +48,10 @@ namespace ST.Stage.FrameworksAndDrivers
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe OpenSettingsButton() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<OpenSettingsButton>.NativeClassPtr))
         {
-            IntPtr intPtr;
+            IntPtr exc;
             IntPtr* intPtr2 = null;
-            IL2CPP.il2cpp_runtime_invoke(OpenSettingsButton.NativeMethodInfoPtr__ctor_Public_Void_0, this.Pointer, (void**)intPtr2, out intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IL2CPP.il2cpp_runtime_invoke(OpenSettingsButton.NativeMethodInfoPtr__ctor_Public_Void_0, this.Pointer, (void**)intPtr2, out exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
         }
         static OpenSettingsButton()
         {
@@ -109,10 +109,10 @@ namespace ST.Stage.FrameworksAndDrivers
         public unsafe bool _OnMainMenuButtonClicked_b__3_0()
         {
             IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr;
+            IntPtr exc;
             IntPtr* intPtr2 = null;
-            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(OpenSettingsButton.NativeMethodInfoPtr__OnMainMenuButtonClicked_b__3_0_Private_Boolean_0, obj, (void**)intPtr2, out intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(OpenSettingsButton.NativeMethodInfoPtr__OnMainMenuButtonClicked_b__3_0_Private_Boolean_0, obj, (void**)intPtr2, out exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
             // The native bool comes back boxed, so it has to be unboxed before it is read.
             return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr3);
         }
@@ -156,25 +156,25 @@ namespace ST.Stage.FrameworksAndDrivers
             public unsafe void MoveNext()
             {
                 IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr intPtr;
+                IntPtr exc;
                 IntPtr* intPtr2 = null;
                 // The native method expects a pointer to the struct's data, not to the box, so the
                 // object is unboxed first.
-                IL2CPP.il2cpp_runtime_invoke(OpenSettingsButton._OnMainMenuButtonClicked_d__3.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(obj), (void**)intPtr2, out intPtr);
-                Il2CppException.RaiseExceptionIfNecessary(intPtr);
+                IL2CPP.il2cpp_runtime_invoke(OpenSettingsButton._OnMainMenuButtonClicked_d__3.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(obj), (void**)intPtr2, out exc);
+                Il2CppException.RaiseExceptionIfNecessary(exc);
             }
             [CallerCount(0)]
             [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
             public unsafe void SetStateMachine(IAsyncStateMachine stateMachine)
             {
                 IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr intPtr;
+                IntPtr exc;
                 // Holds a one-slot argument array for the single stateMachine parameter; null
                 // becomes a zero entry.
                 IntPtr* intPtr2 = stackalloc IntPtr[1];
                 *intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(stateMachine);
-                IL2CPP.il2cpp_runtime_invoke(OpenSettingsButton._OnMainMenuButtonClicked_d__3.NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(obj), (void**)intPtr2, out intPtr);
-                Il2CppException.RaiseExceptionIfNecessary(intPtr);
+                IL2CPP.il2cpp_runtime_invoke(OpenSettingsButton._OnMainMenuButtonClicked_d__3.NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(obj), (void**)intPtr2, out exc);
+                Il2CppException.RaiseExceptionIfNecessary(exc);
             }
             static _OnMainMenuButtonClicked_d__3()
             {

@@ -20,15 +20,15 @@ namespace ST.Stage.FrameworksAndDrivers
 		[CachedScanResults(RefRangeStart = 37580, RefRangeEnd = 37732, XrefRangeStart = 37580, XrefRangeEnd = 37732, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public unsafe ReloadSceneTool(IReloadSceneUseCase reloadSceneUseCase) : base(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ReloadSceneTool>.NativeClassPtr))
 		{
-			IntPtr intPtr;
+			IntPtr exc;
 			// One slot per native constructor parameter. The slot order must match the native
 			// signature.
 			IntPtr* intPtr2 = stackalloc IntPtr[1];
 			*intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(reloadSceneUseCase);
-			IL2CPP.il2cpp_runtime_invoke(ReloadSceneTool.NativeMethodInfoPtr__ctor_Public_Void_IReloadSceneUseCase_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
+			IL2CPP.il2cpp_runtime_invoke(ReloadSceneTool.NativeMethodInfoPtr__ctor_Public_Void_IReloadSceneUseCase_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out exc);
 			// Turns any exception raised by the native constructor into a managed throw, so a
 			// failed construction never returns silently.
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
 		[CallerCount(0)]
@@ -36,11 +36,11 @@ namespace ST.Stage.FrameworksAndDrivers
 		public unsafe virtual UniTask Reload()
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr;
+			IntPtr exc;
 			// No arguments, so the argument array is null. The native return value is wrapped as a
 			// UniTask below.
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ReloadSceneTool.NativeMethodInfoPtr_Reload_Public_Virtual_Final_New_UniTask_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ReloadSceneTool.NativeMethodInfoPtr_Reload_Public_Virtual_Final_New_UniTask_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return new UniTask(intPtr2);
 		}
 

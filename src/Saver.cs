@@ -22,7 +22,7 @@ namespace ST.Stage.FrameworksAndDrivers
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 846181, XrefRangeEnd = 846191, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public unsafe Saver(CurrentSaveData currentSaveData, ILastStageSaver lastStageSaver, ISaveScope saveScope, IPermanentStageData permanentStageData, IGameTimeSaver gameTimeSaver, ICheckPointGateway checkPointGateway, IItemSaver itemSaver, IItemShortcutSaver itemShortcutLoader, IStageDataCache stageDataCache) : base(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Saver>.NativeClassPtr))
 		{
-			IntPtr intPtr;
+			IntPtr exc;
 			// Nine slots, one per native constructor parameter. The order must match the native
 			// signature exactly. The parameter order differs from the field order below, which
 			// does not matter because fields are looked up by name.
@@ -38,9 +38,9 @@ namespace ST.Stage.FrameworksAndDrivers
 			// The stage data cache is the last constructor argument even though its field is
 			// declared fourth. Keep this slot as the ninth.
 			intPtr2[8] = IL2CPP.Il2CppObjectBaseToPtr(stageDataCache);
-			IL2CPP.il2cpp_runtime_invoke(Saver.NativeMethodInfoPtr__ctor_Public_Void_CurrentSaveData_ILastStageSaver_ISaveScope_IPermanentStageData_IGameTimeSaver_ICheckPointGateway_IItemSaver_IItemShortcutSaver_IStageDataCache_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
+			IL2CPP.il2cpp_runtime_invoke(Saver.NativeMethodInfoPtr__ctor_Public_Void_CurrentSaveData_ILastStageSaver_ISaveScope_IPermanentStageData_IGameTimeSaver_ICheckPointGateway_IItemSaver_IItemShortcutSaver_IStageDataCache_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out exc);
 			// Rethrows any native exception from the constructor as a managed exception.
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
 		[CallerCount(0)]
@@ -48,11 +48,11 @@ namespace ST.Stage.FrameworksAndDrivers
 		public unsafe void SaveWithoutStageData()
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr;
+			IntPtr exc;
 			// The native method takes no arguments, so the argument pointer is null. Any native
 			// exception is rethrown on the next line.
-			IL2CPP.il2cpp_runtime_invoke(Saver.NativeMethodInfoPtr_SaveWithoutStageData_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IL2CPP.il2cpp_runtime_invoke(Saver.NativeMethodInfoPtr_SaveWithoutStageData_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
 		static Saver()

@@ -46,13 +46,13 @@ public class HorizontalWarpPointManger : UnityEngine.MonoBehaviour
 	public unsafe void Awake()
 	{
 		Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr ptr;
+		IntPtr exc;
 		// No arguments are passed because the native method takes none. Any native exception comes
-		// back through ptr instead of being thrown.
-		Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Awake_Private_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ptr);
+		// back through exc instead of being thrown.
+		Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Awake_Private_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		// Rethrows a native exception as a managed one, so callers see failures from the native
 		// method.
-		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
+		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
 	[Il2CppInterop.Common.Attributes.CallerCount(0)]
@@ -60,9 +60,9 @@ public class HorizontalWarpPointManger : UnityEngine.MonoBehaviour
 	public unsafe void OnValidate()
 	{
 		Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr ptr;
-		Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnValidate_Private_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ptr);
-		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
+		IntPtr exc;
+		Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnValidate_Private_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
 	[Il2CppInterop.Common.Attributes.CallerCount(0)]
@@ -70,10 +70,10 @@ public class HorizontalWarpPointManger : UnityEngine.MonoBehaviour
 	public unsafe HorizontalWarpPointManger()
 		: this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<HorizontalWarpPointManger>.NativeClassPtr))
 	{
-		IntPtr ptr;
+		IntPtr exc;
 		// The native constructor runs only on this path. Wrapping an existing pointer skips it.
-		Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ptr);
-		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
+		Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
 	[Il2CppInterop.Common.Attributes.CallerCount(0)]
@@ -81,9 +81,9 @@ public class HorizontalWarpPointManger : UnityEngine.MonoBehaviour
 	public unsafe void _Awake_b__13_0()
 	{
 		Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr ptr;
-		Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Awake_b__13_0_Private_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ptr);
-		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
+		IntPtr exc;
+		Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Awake_b__13_0_Private_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
 	[Il2CppInterop.Common.Attributes.CallerCount(0)]
@@ -91,9 +91,9 @@ public class HorizontalWarpPointManger : UnityEngine.MonoBehaviour
 	public unsafe void _Awake_b__13_1()
 	{
 		Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr ptr;
-		Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Awake_b__13_1_Private_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ptr);
-		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
+		IntPtr exc;
+		Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Awake_b__13_1_Private_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
 	static HorizontalWarpPointManger()
